@@ -3,7 +3,7 @@ using System.Text;
 using System.Security.Cryptography;
 using System.Web.Security;
 
-namespace Helpers
+namespace LanneRix.Helpers
 {
     public class SHA1
     {

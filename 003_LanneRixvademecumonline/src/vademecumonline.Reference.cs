@@ -4,6 +4,7 @@ namespace LanneRix.vademecumonline {
     using System.Diagnostics;
     using System.Web.Services;
     using System.Web.Services.Protocols;
+    using System.ComponentModel;
     using System.Xml.Schema;
     
     

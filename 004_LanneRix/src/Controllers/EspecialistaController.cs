@@ -4,7 +4,7 @@ using System.Globalization;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using LanneRix.Models.ClassView;
+using static LanneRix.Models.ClassView;
 using LanneRix.Models;
 using LanneRix.Managers;
 using System.Web.Security;

@@ -5,7 +5,7 @@ using System.Data.Objects;
 using System.Linq.Dynamic;
 using System.Linq;
 using System.Web.Mvc;
-using LanneRix.Models.ClassView;
+using static LanneRix.Models.ClassView;
 using LanneRix.DataAnnotation;
 using LanneRix.Managers;
 using System.Globalization;

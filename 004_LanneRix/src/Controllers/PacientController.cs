@@ -7,7 +7,7 @@ using System.Web.Mvc;
 using System.Web.Security;
 using System.Linq.Dynamic;
 using LanneRix.Models;
-using LanneRix.Models.ClassView;
+using static LanneRix.Models.ClassView;
 using LanneRix.DataAnnotation;
 using LanneRix.Managers;
 using System.IO;

@@ -10,7 +10,7 @@ using System.Web.Mvc;
 using LanneRix.Managers;
 using LanneRix.Models;
 using System.Globalization;
-using LanneRix.Models.ClassView;
+using static LanneRix.Models.ClassView;
 using LanneRix.DataAnnotation;
 
 #endregion

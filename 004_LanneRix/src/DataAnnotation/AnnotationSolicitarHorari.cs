@@ -3,7 +3,7 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using LanneRix.Models;
-using LanneRix.Models.ClassView;
+using static LanneRix.Models.ClassView;
 
 #endregion
 

@@ -4,7 +4,7 @@ using System.Data.Objects;
 using System.Linq;
 using System.Linq.Expressions;
 using LanneRix.Models;
-using LanneRix.Models.ClassView;
+using static LanneRix.Models.ClassView;
 using System;
 using System.IO;
 using System.Web.Services;
@@ -598,6 +598,253 @@ namespace LanneRix.Managers
             return null;
         }
 
+        #endregion
+        #region GetAllVisites
+        public List<AllVisites> GetAllVisites()
+        {
+            try
+            {
+                Log("init GetAllVisites()...");
+                using (var co = new LanneRixData())
+                {
+                    return ConsultaVisites(co, co.Visites).ToList();
+                }
+            }
+            catch (Exception ex)
+            {
+                Log(String.Format("Error en GetAllVisites ex: {0}", ex.InnerException));
+            }
+            finally
+            {
+                Log("out GetAllVisites()...");
+            }
+            return null;
+        }
+
+        public List<AllVisites> GetAllVisitesIquery()
+        {
+            var entityList = GetAllVisites();
+            OmplirAllVisitesEF(entityList);
+            return entityList;
+        }
+
+        public List<AllVisites> GetAllVisitesByIdEspecialista(long id, bool pendent)
+        {
+            try
+            {
+                Log("init GetAllVisitesByIdEspecialista()...");
+                using (var co = new LanneRixData())
+                {
+                    var visites = co.Visites.Where(v => v.Id_especialista == id && v.Pendent == pendent);
+                    return ConsultaVisites(co, visites).ToList();
+                }
+            }
+            catch (Exception ex)
+            {
+                Log(String.Format("Error en GetAllVisitesByIdEspecialista {0} ex: {1}", id, ex.InnerException));
+            }
+            finally
+            {
+                Log("out GetAllVisitesByIdEspecialista()...");
+            }
+            return null;
+        }
+
+        public List<AllVisites> GetAllVisitesByIdEspecialistaInquery(long id, bool pendent)
+        {
+            var entityList = GetAllVisitesByIdEspecialista(id, pendent);
+            OmplirAllVisitesEF(entityList);
+            return entityList;
+        }
+
+        private static IQueryable<AllVisites> ConsultaVisites(LanneRixData co, IQueryable<Visite> visites)
+        {
+            return from visita in visites
+                   join usuari in co.Usuaris on visita.Id_pacient equals usuari.Id_user
+                   join horari in co.HorariVisites on visita.Id_horari_visita equals horari.Id_horari
+                   select new AllVisites()
+                              {
+                                  Id_visita = visita.Id_visita,
+                                  Nif = usuari.Nif,
+                                  Nom = usuari.Nom,
+                                  Cognom1 = usuari.Cognom1,
+                                  Cognom2 = usuari.Cognom2,
+                                  Hora = (DateTime)horari.horari,
+                                  Observacions = visita.Observacions,
+                                  Id_pacient = (long)visita.Id_pacient,
+                                  Id_especialista = (long)visita.Id_especialista
+                              };
+        }
+
+        private void OmplirAllVisitesEF(List<AllVisites> entityList)
+        {
+            foreach (var b in co.AllVisitesEFs.ToList())
+                co.AllVisitesEFs.DeleteObject(b);
+            foreach (var entity in entityList)
+                co.AllVisitesEFs.AddObject(new AllVisitesEF()
+                                               {
+                                                   Id_visita = entity.Id_visita,
+                                                   Nif = entity.Nif,
+                                                   Nom = entity.Nom,
+                                                   Cognom1 = entity.Cognom1,
+                                                   Cognom2 = entity.Cognom2,
+                                                   Hora = entity.Hora,
+                                                   Observacions = entity.Observacions,
+                                                   Id_pacient = entity.Id_pacient,
+                                                   Id_especialista = entity.Id_especialista
+                                               });
+            co.SaveChanges();
+        }
+        #endregion
+
+        #region GetAllVisitesbyIdPacient
+        public List<VisitesPacient> GetAllVisitesbyIdPacient(long id)
+        {
+            try
+            {
+                Log("init GetAllVisitesbyIdPacient()...");
+                using (var co = new LanneRixData())
+                {
+                    var c = from visita in co.Visites
+                            where visita.Id_pacient == id
+                            join horari in co.HorariVisites on visita.Id_horari_visita equals horari.Id_horari
+                            join especialista in co.Especialistas on visita.Id_especialista equals especialista.Id_especialista
+                            join usuari in co.Usuaris on especialista.Id_especialista equals usuari.Id_user
+                            join especialitat in co.Especialitats on especialista.Id_especialitat equals especialitat.Id_especialitat
+                            select new VisitesPacient()
+                                       {
+                                           Id_visita = visita.Id_visita,
+                                           Hora = (DateTime)horari.horari,
+                                           NomEspecialista = usuari.Nom + " " + usuari.Cognom1 + " " + usuari.Cognom2,
+                                           NomEspecialitat = especialitat.Nom,
+                                           Observacions = visita.Observacions,
+                                           Id_especialista = especialista.Id_especialista
+                                       };
+                    return c.ToList();
+                }
+            }
+            catch (Exception ex)
+            {
+                Log(String.Format("Error en GetAllVisitesbyIdPacient {0} ex: {1}", id, ex.InnerException));
+            }
+            finally
+            {
+                Log("out GetAllVisitesbyIdPacient()...");
+            }
+            return null;
+        }
+
+        public List<VisitesPacient> GetAllVisitesbyIdPacientIquery(long id)
+        {
+            var entityList = GetAllVisitesbyIdPacient(id);
+            foreach (var b in co.VisitesPacientsEFs.ToList())
+                co.VisitesPacientsEFs.DeleteObject(b);
+            foreach (var entity in entityList)
+                co.VisitesPacientsEFs.AddObject(new VisitesPacientsEF()
+                                                    {
+                                                        Id_visita = entity.Id_visita,
+                                                        Hora = entity.Hora,
+                                                        NomEspecialista = entity.NomEspecialista,
+                                                        NomEspecialitat = entity.NomEspecialitat,
+                                                        Observacions = entity.Observacions,
+                                                        Id_especialista = entity.Id_especialista
+                                                    });
+            co.SaveChanges();
+            return entityList;
+        }
+        #endregion
+
+        #region GetAllAnalisibyIdPacient
+        public List<AnalisiPacient> GetAllAnalisibyIdPacient(long id)
+        {
+            try
+            {
+                Log("init GetAllAnalisibyIdPacient()...");
+                using (var co = new LanneRixData())
+                {
+                    var c = from analisi in co.Anàlisis
+                            where analisi.Id_pacient == id
+                            join especialista in co.Especialistas on analisi.Id_especialista_origen equals especialista.Id_especialista
+                            join usuari in co.Usuaris on especialista.Id_especialista equals usuari.Id_user
+                            join especialitat in co.Especialitats on especialista.Id_especialitat equals especialitat.Id_especialitat
+                            select new AnalisiPacient()
+                                       {
+                                           Id_analisi = analisi.Id_analisi,
+                                           Id_visita = analisi.Id_visita ?? 0,
+                                           Id_document = analisi.Documents_Adjunts ?? 0,
+                                           DiaHoraRealitzat = analisi.DiaHoraRealitzat ?? DateTime.MinValue,
+                                           Tipus_d_prova = analisi.Tipus_d_prova,
+                                           Observacions = analisi.Observacions,
+                                           Id_especialista = especialista.Id_especialista,
+                                           NomEspecialista = usuari.Nom + " " + usuari.Cognom1 + " " + usuari.Cognom2,
+                                           NomEspecialitat = especialitat.Nom
+                                       };
+                    return c.ToList();
+                }
+            }
+            catch (Exception ex)
+            {
+                Log(String.Format("Error en GetAllAnalisibyIdPacient {0} ex: {1}", id, ex.InnerException));
+            }
+            finally
+            {
+                Log("out GetAllAnalisibyIdPacient()...");
+            }
+            return null;
+        }
+
+        public List<AnalisiPacient> GetAllAnalisibyIdPacientIquery(long id)
+        {
+            var entityList = GetAllAnalisibyIdPacient(id);
+            foreach (var b in co.AllAnàlisisEF.ToList())
+                co.AllAnàlisisEF.DeleteObject(b);
+            foreach (var entity in entityList)
+                co.AllAnàlisisEF.AddObject(new AllAnàlisisEF()
+                                               {
+                                                   Id_analisi = entity.Id_analisi,
+                                                   Id_visita = entity.Id_visita,
+                                                   Id_document = entity.Id_document,
+                                                   DiaHoraRealitzat = entity.DiaHoraRealitzat,
+                                                   Tipus_d_prova = entity.Tipus_d_prova,
+                                                   Observacions = entity.Observacions,
+                                                   Id_especialista_origen = entity.Id_especialista,
+                                                   NomEspecialista = entity.NomEspecialista,
+                                                   NomEspecialitat = entity.NomEspecialitat
+                                               });
+            co.SaveChanges();
+            return entityList;
+        }
+        #endregion
+
+        #region GetAllEspecialistesxEspecialitat
+        public List<EspecialitatEspecialista> GetAllEspecialistesxEspecialitat(long id)
+        {
+            try
+            {
+                Log("init GetAllEspecialistesxEspecialitat()...");
+                using (var co = new LanneRixData())
+                {
+                    var c = from especialista in co.Especialistas
+                            where especialista.Id_especialitat == id
+                            join usuari in co.Usuaris on especialista.Id_especialista equals usuari.Id_user
+                            select new EspecialitatEspecialista()
+                                       {
+                                           Id_especialista = especialista.Id_especialista,
+                                           NomCognoms = usuari.Nom + " " + usuari.Cognom1 + " " + usuari.Cognom2
+                                       };
+                    return c.ToList();
+                }
+            }
+            catch (Exception ex)
+            {
+                Log(String.Format("Error en GetAllEspecialistesxEspecialitat {0} ex: {1}", id, ex.InnerException));
+            }
+            finally
+            {
+                Log("out GetAllEspecialistesxEspecialitat()...");
+            }
+            return null;
+        }
         #endregion
         #region GetPacient
         public Pacient GetPacient(long idUser)
