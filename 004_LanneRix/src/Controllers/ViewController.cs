@@ -50,10 +50,11 @@ namespace LanneRix.Controllers
             string uriNom;
             try
             {
-                ruta = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+                ruta = System.IO.Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
                 uri = new Uri(ruta);
-                ruta = uri.LocalPath + "..\\..\\Fotos\\";
+                ruta = System.IO.Path.Combine(uri.LocalPath, "..", "Fotos") + System.IO.Path.DirectorySeparatorChar;
                 string carpeta = System.IO.Path.GetFullPath(ruta);
+                System.IO.Directory.CreateDirectory(carpeta);
                 string nomFitxer = System.IO.Path.GetFileName(contingut.NameFile);
                 if (string.IsNullOrEmpty(nomFitxer))
                     return null;

@@ -2656,12 +2656,13 @@ namespace LanneRix.Managers
         #endregion
         #endregion
         #region Log
-        readonly string _path = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+        readonly string _path = System.IO.Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
         public void Log(string texto)
         {
             if (texto == "") return;
             var uri = new Uri(this._path);
-            var rutaArxiu = uri.LocalPath + @"..\Logs\LanneRixManager.txt";
+            var rutaArxiu = Path.Combine(uri.LocalPath, "Logs", "LanneRixManager.txt");
+            Directory.CreateDirectory(Path.GetDirectoryName(rutaArxiu));
             if (rutaArxiu == "") return;
             DateTime dtime = DateTime.UtcNow;
             if (!File.Exists(rutaArxiu))

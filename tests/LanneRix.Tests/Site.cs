@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace LanneRix.Tests
+{
+    /// <summary>
+    /// Starts the real site as the README does (scripts/start.sh), on its own free loopback ports and
+    /// its own database, from a copy of the web root; the tests drive it over HTTP as a browser would.
+    /// </summary>
+    public class SiteFixture : IDisposable
+    {
+        public readonly string Repo, Root, BaseUrl;
+
+        public SiteFixture()
+        {
+            Repo = Path.GetDirectoryName(typeof(SiteFixture).Assembly.Location);
+            while (!File.Exists(Path.Combine(Repo, "LanneRix.sln")))
+                Repo = Path.GetDirectoryName(Repo);
+            string work = Path.Combine(Path.GetTempPath(), "lannerix-test-" + Process.GetCurrentProcess().Id);
+            Root = Path.Combine(work, "src");
+            if (Directory.Exists(work))
+                Directory.Delete(work, true);
+            Copy(Path.Combine(Repo, "004_LanneRix", "src"), Root);
+            int port = FreePort(), fcgi = FreePort(), smtp = FreePort();
+            string db = "lannerix_test";
+            string config = Path.Combine(Root, "Web.config");
+            File.WriteAllText(config, File.ReadAllText(config)
+                .Replace("Database=lannerix;", "Database=" + db + ";")
+                .Replace("port=\"2525\"", "port=\"" + smtp + "\""));
+            Run("scripts/db.sh " + db + " --fresh", null);
+            Run("scripts/start.sh", new Dictionary<string, string>
+            {
+                { "LANNERIX_ROOT", Root }, { "LANNERIX_PORT", port.ToString() }, { "LANNERIX_FCGI_PORT", fcgi.ToString() },
+                { "LANNERIX_SMTP_PORT", smtp.ToString() }, { "LANNERIX_DB", db }, { "LANNERIX_NO_BUILD", "1" }
+            });
+            BaseUrl = "http://127.0.0.1:" + port;
+        }
+
+        public Browser NewBrowser() { return new Browser(BaseUrl); }
+
+        public string MailLog()
+        {
+            string path = Path.Combine(Root, "App_Data", "mail.log");
+            return File.Exists(path) ? File.ReadAllText(path) : "";
+        }
+
+        public void Dispose() { Run("scripts/stop.sh " + Root, null); }
+
+        private void Run(string script, Dictionary<string, string> env)
+        {
+            var info = new ProcessStartInfo("bash", script) { WorkingDirectory = Repo, UseShellExecute = false };
+            if (env != null)
+                foreach (var pair in env)
+                    info.EnvironmentVariables[pair.Key] = pair.Value;
+            using (Process p = Process.Start(info))
+            {
+                p.WaitForExit();
+                if (p.ExitCode != 0)
+                    throw new InvalidOperationException(script + " failed with " + p.ExitCode);
+            }
+        }
+
+        private static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        private static void Copy(string from, string to)
+        {
+            Directory.CreateDirectory(to);
+            foreach (string file in Directory.GetFiles(from))
+                File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
+            foreach (string dir in Directory.GetDirectories(from))
+                if (Path.GetFileName(dir) != "run")
+                    Copy(dir, Path.Combine(to, Path.GetFileName(dir)));
+        }
+    }
+
+    [CollectionDefinition("site")]
+    public class SiteCollection : ICollectionFixture<SiteFixture> { }
+
+    /// <summary>A browser session: its own cookie jar, following redirects.</summary>
+    public class Browser
+    {
+        private readonly HttpClient client;
+        public string LastUrl;
+
+        public Browser(string baseUrl)
+        {
+            client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() })
+            {
+                BaseAddress = new Uri(baseUrl),
+                Timeout = TimeSpan.FromMinutes(3)
+            };
+        }
+
+        public string Get(string path) { return Read(client.GetAsync(path).Result); }
+
+        public byte[] GetBytes(string path) { return client.GetByteArrayAsync(path).Result; }
+
+        public string Post(string path, params string[] fields)
+        {
+            var pairs = new List<KeyValuePair<string, string>>();
+            for (int i = 0; i < fields.Length; i += 2)
+                pairs.Add(new KeyValuePair<string, string>(fields[i], fields[i + 1]));
+            return Read(client.PostAsync(path, new FormUrlEncodedContent(pairs)).Result);
+        }
+
+        /// <summary>A multipart form post with one file, as a browser sends an upload.</summary>
+        public string PostFile(string path, string fileField, string fileName, byte[] file, params string[] fields)
+        {
+            var content = new MultipartFormDataContent();
+            for (int i = 0; i < fields.Length; i += 2)
+                content.Add(new StringContent(fields[i + 1]), fields[i]);
+            content.Add(new ByteArrayContent(file), fileField, fileName);
+            return Read(client.PostAsync(path, content).Result);
+        }
+
+        private string Read(HttpResponseMessage response)
+        {
+            LastUrl = response.RequestMessage.RequestUri.AbsolutePath;
+            string body = response.Content.ReadAsStringAsync().Result;
+            Assert.True(response.IsSuccessStatusCode, (int)response.StatusCode + " " + LastUrl + "\n" + body);
+            return body;
+        }
+
+        public static string Field(string html, string name)
+        {
+            Match m = Regex.Match(html, "name=\"" + Regex.Escape(name) + "\"[^>]*value=\"([^\"]*)\"");
+            return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
+        }
+    }
+}
