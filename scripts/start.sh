@@ -34,7 +34,7 @@ sed -e "s|@RUN@|$run|g" -e "s|@ROOT@|$root|g" -e "s|@PORT@|$port|g" -e "s|@FCGI@
 nginx -c "$run/nginx.conf"
 
 for _ in $(seq 1 120); do
-  curl -s -o /dev/null -m 60 "http://127.0.0.1:$port/" && break
+  curl -sf -o /dev/null -m 60 "http://127.0.0.1:$port/" && break
   sleep 1
 done
 echo "LanneRix: http://127.0.0.1:$port/"

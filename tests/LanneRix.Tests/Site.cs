@@ -16,11 +16,14 @@ namespace LanneRix.Tests
     /// </summary>
     public class SiteFixture : IDisposable
     {
+        /// <summary>The administrator that the schema seeds (README).</summary>
+        public const string AdminNif = "00000000A", AdminPassword = "admin";
+
         public readonly string Repo, Root, BaseUrl;
 
         public SiteFixture()
         {
-            Repo = Path.GetDirectoryName(typeof(SiteFixture).Assembly.Location);
+            Repo = Path.GetDirectoryName(new Uri(typeof(SiteFixture).Assembly.CodeBase).LocalPath);
             while (!File.Exists(Path.Combine(Repo, "LanneRix.sln")))
                 Repo = Path.GetDirectoryName(Repo);
             string work = Path.Combine(Path.GetTempPath(), "lannerix-test-" + Process.GetCurrentProcess().Id);
@@ -29,7 +32,7 @@ namespace LanneRix.Tests
                 Directory.Delete(work, true);
             Copy(Path.Combine(Repo, "004_LanneRix", "src"), Root);
             int port = FreePort(), fcgi = FreePort(), smtp = FreePort();
-            string db = "lannerix_test";
+            string db = "lannerix_test_" + Process.GetCurrentProcess().Id;
             string config = Path.Combine(Root, "Web.config");
             File.WriteAllText(config, File.ReadAllText(config)
                 .Replace("Database=lannerix;", "Database=" + db + ";")
@@ -52,6 +55,14 @@ namespace LanneRix.Tests
         }
 
         public void Dispose() { Run("scripts/stop.sh " + Root, null); }
+
+        /// <summary>Logs in a new browser session with the NIF and password.</summary>
+        public Browser LogIn(string nif, string password)
+        {
+            Browser browser = NewBrowser();
+            browser.Post("/Login/Login", "Nif", nif, "Contrasenya", password);
+            return browser;
+        }
 
         private void Run(string script, Dictionary<string, string> env)
         {
@@ -87,10 +98,27 @@ namespace LanneRix.Tests
         }
     }
 
+    public static class Images
+    {
+        /// <summary>A small PNG picture, as a browser would upload it.</summary>
+        public static byte[] Png
+        {
+            get
+            {
+                using (var bitmap = new System.Drawing.Bitmap(40, 30))
+                using (var stream = new MemoryStream())
+                {
+                    bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                    return stream.ToArray();
+                }
+            }
+        }
+    }
+
     [CollectionDefinition("site")]
     public class SiteCollection : ICollectionFixture<SiteFixture> { }
 
-    /// <summary>A browser session: its own cookie jar, following redirects.</summary>
+    /// <summary>A browser session: its own cookie jar, following redirects; pages come back HTML-decoded.</summary>
     public class Browser
     {
         private readonly HttpClient client;
@@ -132,13 +160,13 @@ namespace LanneRix.Tests
             LastUrl = response.RequestMessage.RequestUri.AbsolutePath;
             string body = response.Content.ReadAsStringAsync().Result;
             Assert.True(response.IsSuccessStatusCode, (int)response.StatusCode + " " + LastUrl + "\n" + body);
-            return body;
+            return WebUtility.HtmlDecode(body);
         }
 
         public static string Field(string html, string name)
         {
             Match m = Regex.Match(html, "name=\"" + Regex.Escape(name) + "\"[^>]*value=\"([^\"]*)\"");
-            return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
+            return m.Success ? m.Groups[1].Value : null;
         }
     }
 }

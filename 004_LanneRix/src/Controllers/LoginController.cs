@@ -76,7 +76,7 @@ namespace LanneRix.Controllers
 
             }
 
-            return View(user);
+            return View("Index", user);
         }
     
         /// <summary>
