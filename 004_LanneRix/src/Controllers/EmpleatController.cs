@@ -101,8 +101,7 @@ namespace LanneRix.Controllers
                 {
 
                     var query = ctx.AllPacientsEFs
-                                   .Skip(OrdreSegur(typeof(AllPacientsEF), si.sidx, si.sord, "Id_pacient"), "@skip", new ObjectParameter("skip", ((si.page - 1) * si.rows)))
-                                   .Top("@limit", new ObjectParameter("limit", si.rows));
+                                   .OrderBy(OrdreSegur(typeof(AllPacientsEF), si.sidx, si.sord, "Id_pacient"));
 
                     var queryEF = query.Where(clause.Clause, clause.FormatObjects);
 
@@ -129,8 +128,7 @@ namespace LanneRix.Controllers
 
 
                     var query = ctx.AllPacientsEFs
-                                   .Skip(OrdreSegur(typeof(AllPacientsEF), si.sidx, si.sord, "Id_pacient"), "@skip", new ObjectParameter("skip", ((si.page - 1) * si.rows)))
-                                   .Top("@limit", new ObjectParameter("limit", si.rows));
+                                   .OrderBy(OrdreSegur(typeof(AllPacientsEF), si.sidx, si.sord, "Id_pacient"));
 
                     var listAllPacientsEF = query.ToList();
                     var listaUltimClassView = listAllPacientsEF.Select(aef => new ClassView.AllPacients
@@ -148,18 +146,18 @@ namespace LanneRix.Controllers
 
                 }
             }
+            var totalRecords = allPacients.Count();
             allPacients = allPacients.Skip(numberPage * numberResize).Take(numberResize).ToList();
 
 
 
-            var totalRecords = allPacients.Count();
 
             var totalPages = (int)Math.Ceiling((float)totalRecords / (float)numberResize);
 
             var data = new
             {
                 total = totalPages,
-                page = 1,
+                page = si.page,
                 records = totalRecords,
                 rows = allPacients.Select(pacient => pacient == null ? null : new
                 {
@@ -287,8 +285,7 @@ namespace LanneRix.Controllers
                 {
 
                     var query = ctx.AllVisitesEFs
-                                   .Skip(OrdreSegur(typeof(AllVisitesEF), si.sidx, si.sord, "Id_visita"), "@skip", new ObjectParameter("skip", ((si.page - 1) * si.rows)))
-                                   .Top("@limit", new ObjectParameter("limit", si.rows));
+                                   .OrderBy(OrdreSegur(typeof(AllVisitesEF), si.sidx, si.sord, "Id_visita"));
 
                     var queryEF = query.Where(clause.Clause, clause.FormatObjects);
 
@@ -317,8 +314,7 @@ namespace LanneRix.Controllers
 
 
                     var query = ctx.AllVisitesEFs
-                                   .Skip(OrdreSegur(typeof(AllVisitesEF), si.sidx, si.sord, "Id_visita"), "@skip", new ObjectParameter("skip", ((si.page - 1) * si.rows)))
-                                   .Top("@limit", new ObjectParameter("limit", si.rows));
+                                   .OrderBy(OrdreSegur(typeof(AllVisitesEF), si.sidx, si.sord, "Id_visita"));
 
                     var listAllVisitesEF = query.ToList();
                     var listaUltimClassView = listAllVisitesEF.Select(aef => new ClassView.AllVisites
@@ -338,18 +334,18 @@ namespace LanneRix.Controllers
 
                 }
             }
+            var totalRecords = allVisites.Count();
             allVisites = allVisites.Skip(numberPage * numberResize).Take(numberResize).ToList();
 
 
 
-            var totalRecords = allVisites.Count();
 
             var totalPages = (int)Math.Ceiling((float)totalRecords / (float)numberResize);
 
             var data = new
             {
                 total = totalPages,
-                page = 1,
+                page = si.page,
                 records = totalRecords,
                 rows = allVisites.Select(visita => visita == null ? null : new
                 {

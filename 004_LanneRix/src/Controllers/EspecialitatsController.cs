@@ -120,8 +120,7 @@ namespace LanneRix.Controllers
                 WhereClause wc = si.GenerateWhereClause(typeof(AllEspecialitatEF));
                 if (climatsql != null)
                 {
-                    var queryResultados = climatsql.AllEspecialitatEFs.Skip(BuildOrderBy(si.sidx, si.sord), "@skip", new ObjectParameter("skip", (si.page - 1) * (si.rows)))
-                                            .Top("@limit", new ObjectParameter("limit", si.rows)).Where(wc.Clause, wc.FormatObjects);
+                    var queryResultados = climatsql.AllEspecialitatEFs.OrderBy(BuildOrderBy(si.sidx, si.sord)).Where(wc.Clause, wc.FormatObjects);
                     List<AllEspecialitatEF> queryEspecialitatsResult = queryResultados.ToList();
                     AllespecialitatBD = queryEspecialitatsResult.Select(aef => new Especialitat
                     {
@@ -137,8 +136,7 @@ namespace LanneRix.Controllers
             {
                 if (climatsql != null)
                 {
-                    List<AllEspecialitatEF> executarConsultaResult = climatsql.AllEspecialitatEFs.Skip(BuildOrderBy(si.sidx, si.sord), "@skip", new ObjectParameter("skip", (si.page - 1) * (si.rows)))
-                                .Top("@limit", new ObjectParameter("limit", si.rows)).ToList();
+                    List<AllEspecialitatEF> executarConsultaResult = climatsql.AllEspecialitatEFs.OrderBy(BuildOrderBy(si.sidx, si.sord)).ToList();
                     AllespecialitatBD = executarConsultaResult.Select(aef => new Especialitat
                     {
                         Id_especialitat = aef.Id_especialitat,
@@ -151,8 +149,8 @@ namespace LanneRix.Controllers
             }
 
 
-            AllEspecialitat = AllEspecialitat.Skip(page * rows).Take(rows).ToList();
             int total = AllEspecialitat.Count();
+            AllEspecialitat = AllEspecialitat.Skip(page * rows).Take(rows).ToList();
             int pages = (int)Math.Ceiling((float)total / (float)rows);
 
             var data = new

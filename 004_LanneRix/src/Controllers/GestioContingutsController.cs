@@ -174,8 +174,7 @@ namespace LanneRix.Controllers
                 WhereClause wc = si.GenerateWhereClause(typeof(AllContingutEF));
                 if (dat != null)
                 {
-                    IQueryable<AllContingutEF> ies = dat.AllContingutEFs.Skip("it." + sortColumn + " " + sortOrder,
-                        "@skip", new ObjectParameter("skip", (si.page - 1) * si.rows)).Top("@limit", new ObjectParameter("limit", si.rows)).Where(wc.Clause, wc.FormatObjects);
+                    IQueryable<AllContingutEF> ies = dat.AllContingutEFs.OrderBy("it." + sortColumn + " " + sortOrder).Where(wc.Clause, wc.FormatObjects);
 
                     List<AllContingutEF> alls = ies.ToList();
                     List<Contingut> aes = alls.Select(aef => new Contingut
@@ -193,8 +192,7 @@ namespace LanneRix.Controllers
 
                 if (dat != null)
                 {
-                    List<AllContingutEF> alls = dat.AllContingutEFs.Skip("it." + sortColumn + " " + sortOrder,
-                       "@skip", new ObjectParameter("skip", (si.page - 1) * si.rows)).Top("@limit", new ObjectParameter("limit", si.rows)).ToList();
+                    List<AllContingutEF> alls = dat.AllContingutEFs.OrderBy("it." + sortColumn + " " + sortOrder).ToList();
 
                     List<Contingut> aes = alls.Select(aef => new Contingut
                     {
@@ -210,8 +208,8 @@ namespace LanneRix.Controllers
             }
 
 
-            contentItems = contentItems.Skip(pageIndex * pageSize).Take(pageSize).ToList();
             int totalRecords = contentItems.Count();
+            contentItems = contentItems.Skip(pageIndex * pageSize).Take(pageSize).ToList();
             int totalpag = (int)Math.Ceiling((float)totalRecords / (float)pageSize);
 
 
@@ -291,7 +289,7 @@ namespace LanneRix.Controllers
                 {
 
                     Contingut guess = new LanneRixManager().GetContingut(idcontent);
-                    if (guess != null)
+                    if (guess != null && guess.Imatge != null)
                     {
                         var result = new ImageResult(guess.Imatge, guess.ContentType, guess.NameFile);
 

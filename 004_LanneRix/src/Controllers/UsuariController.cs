@@ -192,7 +192,7 @@ namespace LanneRix.Controllers
                 if (db != null)
                 {
                     var queryResults =
-                        db.AllUsuariEFs.Skip(GetOrdre(si), "@skip", new ObjectParameter("skip", ((si.page - 1) * si.rows))).Top("@limit", new ObjectParameter("limit", si.rows)).Where(w.Clause, w.FormatObjects);
+                        db.AllUsuariEFs.OrderBy(GetOrdre(si)).Where(w.Clause, w.FormatObjects);
 
                     var l = queryResults.ToList();
                     var j = l.Select(aef => aef.Data_naixement.HasValue ? new Usuari()
@@ -221,7 +221,7 @@ namespace LanneRix.Controllers
                 if (db != null)
                 {
                     var queryResults =
-                        db.AllUsuariEFs.Skip(GetOrdre(si), "@skip", new ObjectParameter("skip", ((si.page - 1) * si.rows))).Top("@limit", new ObjectParameter("limit", si.rows));
+                        db.AllUsuariEFs.OrderBy(GetOrdre(si));
                     var l = queryResults.ToList();
                     var j = l.Select(aef => aef.Data_naixement.HasValue ? new Usuari()
                     {
@@ -244,14 +244,14 @@ namespace LanneRix.Controllers
                     users = j;
                 }
             }
+            var count = users.Count();
             users = users.Skip(pageIndex*limit).Take(limit).ToList();
 
-            var count = users.Count();
             var total = (int)Math.Ceiling(count / (float)limit);
             var jsonData2 = new
             {
                 total,
-                page = 1,
+                page = si.page,
                 records = count,
                 rows = users.Select(user => user == null ? null : new
                 {

@@ -561,7 +561,7 @@ namespace LanneRix.Managers
                     #region inQuery
                     try
                     {
-                        foreach (var entity in entityList)
+                        foreach (var entity in entityList.GroupBy(p => p.Id_pacient).Select(g => g.OrderBy(p => p.Id_visita).Last())) // una fila per pacient (la clau), amb la darrera visita
                         {
                             var addContingut = new AllPacientsEF()
                             {
@@ -2357,7 +2357,7 @@ namespace LanneRix.Managers
             {
                 var Horaris = co.GetHorarisEspecialista(d, d2);
 
-                var tasks = Horaris.Select(getHorarisEspecialistaResult => 
+                var tasks = Horaris.Where(h => !this.co.HoresDisponiblesEspecialistas.Any(x => x.id_especialista == id && x.startdate == h.startdate)).Select(getHorarisEspecialistaResult => 
             
                     new HoresDisponiblesEspecialista()
                     {
