@@ -15,7 +15,8 @@ function lanneRixGrid(o) {
         jsonReader: { root: function (data) { return $.grep(data.rows || [], function (r) { return r; }); } },
         onSelectRow: o.select ? function (id) { o.select(grid.jqGrid('getRowData', id), id); } : null
     });
-    grid.jqGrid('navGrid', pager, { edit: !!o.editurl, add: !!o.add, del: !!o.editurl, search: true },
+    grid.jqGrid('navGrid', pager, { edit: !!o.editurl, add: !!o.add, del: !!o.editurl, search: true,
+          edittext: 'Editar', addtext: 'Afegir', deltext: 'Esborrar', searchtext: 'Cercar', refreshtext: 'Refrescar' },
         { closeAfterEdit: true }, { closeAfterAdd: true }, {}, { multipleSearch: true });
     return grid;
 }
