@@ -678,10 +678,7 @@ namespace LanneRix.Managers
 
         private void OmplirAllVisitesEF(List<AllVisites> entityList)
         {
-            foreach (var b in co.AllVisitesEFs.ToList())
-                co.AllVisitesEFs.DeleteObject(b);
-            foreach (var entity in entityList)
-                co.AllVisitesEFs.AddObject(new AllVisitesEF()
+            Omplir(co.AllVisitesEFs, entityList.Select(entity => new AllVisitesEF()
                                                {
                                                    Id_visita = entity.Id_visita,
                                                    Nif = entity.Nif,
@@ -692,7 +689,18 @@ namespace LanneRix.Managers
                                                    Observacions = entity.Observacions,
                                                    Id_pacient = entity.Id_pacient,
                                                    Id_especialista = entity.Id_especialista
-                                               });
+                                               }));
+        }
+
+        /// <summary>
+        /// Buida la taula de la graella i la torna a omplir amb les files donades.
+        /// </summary>
+        private void Omplir<T>(ObjectSet<T> taula, IEnumerable<T> files) where T : class
+        {
+            foreach (var b in taula.ToList())
+                taula.DeleteObject(b);
+            foreach (var fila in files)
+                taula.AddObject(fila);
             co.SaveChanges();
         }
         #endregion
@@ -737,10 +745,7 @@ namespace LanneRix.Managers
         public List<VisitesPacient> GetAllVisitesbyIdPacientIquery(long id)
         {
             var entityList = GetAllVisitesbyIdPacient(id);
-            foreach (var b in co.VisitesPacientsEFs.ToList())
-                co.VisitesPacientsEFs.DeleteObject(b);
-            foreach (var entity in entityList)
-                co.VisitesPacientsEFs.AddObject(new VisitesPacientsEF()
+            Omplir(co.VisitesPacientsEFs, entityList.Select(entity => new VisitesPacientsEF()
                                                     {
                                                         Id_visita = entity.Id_visita,
                                                         Hora = entity.Hora,
@@ -748,8 +753,7 @@ namespace LanneRix.Managers
                                                         NomEspecialitat = entity.NomEspecialitat,
                                                         Observacions = entity.Observacions,
                                                         Id_especialista = entity.Id_especialista
-                                                    });
-            co.SaveChanges();
+                                                    }));
             return entityList;
         }
         #endregion
@@ -796,10 +800,7 @@ namespace LanneRix.Managers
         public List<AnalisiPacient> GetAllAnalisibyIdPacientIquery(long id)
         {
             var entityList = GetAllAnalisibyIdPacient(id);
-            foreach (var b in co.AllAnàlisisEF.ToList())
-                co.AllAnàlisisEF.DeleteObject(b);
-            foreach (var entity in entityList)
-                co.AllAnàlisisEF.AddObject(new AllAnàlisisEF()
+            Omplir(co.AllAnàlisisEF, entityList.Select(entity => new AllAnàlisisEF()
                                                {
                                                    Id_analisi = entity.Id_analisi,
                                                    Id_visita = entity.Id_visita,
@@ -810,8 +811,7 @@ namespace LanneRix.Managers
                                                    Id_especialista_origen = entity.Id_especialista,
                                                    NomEspecialista = entity.NomEspecialista,
                                                    NomEspecialitat = entity.NomEspecialitat
-                                               });
-            co.SaveChanges();
+                                               }));
             return entityList;
         }
         #endregion
