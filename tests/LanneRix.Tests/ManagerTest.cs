@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Linq.Dynamic;
 using LanneRix.Controllers;
@@ -15,14 +13,7 @@ namespace LanneRix.Tests
     {
         public ManagerDatabase()
         {
-            string repo = Path.GetDirectoryName(new Uri(typeof(ManagerDatabase).Assembly.CodeBase).LocalPath);
-            while (!File.Exists(Path.Combine(repo, "LanneRix.sln")))
-                repo = Path.GetDirectoryName(repo);
-            using (Process p = Process.Start(new ProcessStartInfo("bash", "scripts/db.sh lannerix_manager --fresh") { WorkingDirectory = repo, UseShellExecute = false }))
-            {
-                p.WaitForExit();
-                Assert.Equal(0, p.ExitCode);
-            }
+            SiteFixture.Run(SiteFixture.FindRepo(), "scripts/db.sh lannerix_manager --fresh", null);
         }
     }
 

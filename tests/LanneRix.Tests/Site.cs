@@ -23,9 +23,7 @@ namespace LanneRix.Tests
 
         public SiteFixture()
         {
-            Repo = Path.GetDirectoryName(new Uri(typeof(SiteFixture).Assembly.CodeBase).LocalPath);
-            while (!File.Exists(Path.Combine(Repo, "LanneRix.sln")))
-                Repo = Path.GetDirectoryName(Repo);
+            Repo = FindRepo();
             string work = Path.Combine(Path.GetTempPath(), "lannerix-test-" + Process.GetCurrentProcess().Id);
             Root = Path.Combine(work, "src");
             if (Directory.Exists(work))
@@ -37,8 +35,8 @@ namespace LanneRix.Tests
             File.WriteAllText(config, File.ReadAllText(config)
                 .Replace("Database=lannerix;", "Database=" + db + ";")
                 .Replace("port=\"2525\"", "port=\"" + smtp + "\""));
-            Run("scripts/db.sh " + db + " --fresh", null);
-            Run("scripts/start.sh", new Dictionary<string, string>
+            Run(Repo, "scripts/db.sh " + db + " --fresh", null);
+            Run(Repo, "scripts/start.sh", new Dictionary<string, string>
             {
                 { "LANNERIX_ROOT", Root }, { "LANNERIX_PORT", port.ToString() }, { "LANNERIX_FCGI_PORT", fcgi.ToString() },
                 { "LANNERIX_SMTP_PORT", smtp.ToString() }, { "LANNERIX_DB", db }, { "LANNERIX_NO_BUILD", "1" }
@@ -54,7 +52,7 @@ namespace LanneRix.Tests
             return File.Exists(path) ? File.ReadAllText(path) : "";
         }
 
-        public void Dispose() { Run("scripts/stop.sh " + Root, null); }
+        public void Dispose() { Run(Repo, "scripts/stop.sh " + Root, null); }
 
         /// <summary>Logs in a new browser session with the NIF and password.</summary>
         public Browser LogIn(string nif, string password)
@@ -64,9 +62,19 @@ namespace LanneRix.Tests
             return browser;
         }
 
-        private void Run(string script, Dictionary<string, string> env)
+        /// <summary>The repository's root, above the test's bin folder.</summary>
+        public static string FindRepo()
         {
-            var info = new ProcessStartInfo("bash", script) { WorkingDirectory = Repo, UseShellExecute = false };
+            string repo = Path.GetDirectoryName(new Uri(typeof(SiteFixture).Assembly.CodeBase).LocalPath);
+            while (!File.Exists(Path.Combine(repo, "LanneRix.sln")))
+                repo = Path.GetDirectoryName(repo);
+            return repo;
+        }
+
+        /// <summary>Runs one of the project's scripts from the repository's root.</summary>
+        public static void Run(string repo, string script, Dictionary<string, string> env)
+        {
+            var info = new ProcessStartInfo("bash", script) { WorkingDirectory = repo, UseShellExecute = false };
             if (env != null)
                 foreach (var pair in env)
                     info.EnvironmentVariables[pair.Key] = pair.Value;
