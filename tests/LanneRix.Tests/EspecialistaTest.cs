@@ -101,6 +101,10 @@ namespace LanneRix.Tests
             Assert.Contains("<td>Cada mes</td>", info);
             Assert.Contains("Cada mes", Flows.OpenVisit(specialist, visit.Id));
 
+            long second = Flows.Book(site.LogIn(visit.PatientNif, Flows.Password), visit.Specialist);
+            Flows.Accept(specialist, second);
+            Assert.Equal(second.ToString(), Flows.SecondOfTwo(specialist, "/GestioVisites/List", "Id_visita")[7]);
+
             Assert.Equal("true", specialist.Post("/GestioVisites/Delete", "oper", "del", "Id_pacient", visit.Id.ToString()));
             Assert.DoesNotContain(Flows.Rows(specialist.Get("/GestioVisites/List" + Flows.FirstPage)), r => r[7] == visit.Id.ToString());
         }

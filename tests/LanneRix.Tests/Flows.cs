@@ -148,6 +148,14 @@ namespace LanneRix.Tests
                 "Id_text", type, "Id_obs", "En dejú");
         }
 
+        /// <summary>Page 2 of a grid action at one row a page, sorted by sidx: asserts that two rows are counted and returns the page's one row.</summary>
+        public static string[] SecondOfTwo(Browser browser, string action, string sidx)
+        {
+            string json = browser.Get(action + "?page=2&rows=1&sidx=" + sidx + "&sord=asc&_search=false");
+            Assert.Contains("\"total\":2,\"page\":2,\"records\":2,", json);
+            return Rows(json).Single();
+        }
+
         /// <summary>The cells of the rows of a grid action's JSON answer, as text (rows left null are skipped).</summary>
         public static List<string[]> Rows(string json)
         {

@@ -60,6 +60,8 @@ namespace LanneRix.Tests
             Assert.Contains("<td>Realitzada</td><td>" + Today, info);
             Assert.Contains("<td>Res greu</td>", info);
             Assert.Contains("<td>Pols</td>", info);
+            long second = Flows.Book(patient, visit.Specialist);
+            Assert.Equal(second.ToString(), Flows.SecondOfTwo(patient, "/Pacient/ConsultarVisites", "Id_visita")[0]);
         }
 
         [Fact]
@@ -84,6 +86,8 @@ namespace LanneRix.Tests
             string link = Regex.Match(details, "href='(/Pacient/Get\\?id_document=\\d+)").Groups[1].Value;
             Assert.Equal("/Pacient/Get?id_document=" + row[2], link);
             Assert.Equal(pdf, patient.GetBytes(link));
+            Flows.RequestAnalysis(specialist, visit.Patient, visit.Id, "Orina");
+            Assert.Equal("Orina", Flows.SecondOfTwo(patient, "/Pacient/ConsultarAnalisis", "Id_analisi")[4]);
         }
 
         [Fact]

@@ -392,15 +392,8 @@ namespace LanneRix.Controllers
                 var clause = si.GenerateWhereClause(typeof (AllVisitesEF));
                 if (context != null)
                 {
-                    var efList = context.AllVisitesEFs.Skip(
-                                                                        BuildOrderClause(si.sidx, si.sord),
-                                                                        "@skip",
-                                                                        new ObjectParameter(
-                                                                             "skip",
-                                                                             ((si.page - 1) * si.rows))).Top(
-                                                                                 "@limit",
-                                                                                 new ObjectParameter(
-                                                                                    "limit", si.rows)).Where(
+                    var efList = context.AllVisitesEFs.OrderBy(
+                                                                        BuildOrderClause(si.sidx, si.sord)).Where(
                                                                                         clause.Clause,
                                                                                         clause.FormatObjects);
                     var result = efList.ToList();
@@ -425,15 +418,8 @@ namespace LanneRix.Controllers
             {
                 if (context != null)
                 {
-                    var efList = context.AllVisitesEFs.Skip(
-                                                                        BuildOrderClause(si.sidx, si.sord),
-                                                                        "@skip",
-                                                                        new ObjectParameter(
-                                                                             "skip",
-                                                                             ((si.page - 1) * si.rows))).Top(
-                                                                                 "@limit",
-                                                                                 new ObjectParameter(
-                                                                                    "limit", si.rows)).ToList();
+                    var efList = context.AllVisitesEFs.OrderBy(
+                                                                        BuildOrderClause(si.sidx, si.sord)).ToList();
                     var allvisitesResult = efList.Select(aef => aef.Hora != null ? new AllVisites
                     {
                         Id_especialista = long.Parse(aef.Id_especialista.ToString()),
@@ -457,8 +443,8 @@ namespace LanneRix.Controllers
 
 
 
-            listVisites = listVisites.Skip(index1 * pageSize).Take(pageSize).ToList();
             var count = listVisites.Count();
+            listVisites = listVisites.Skip(index1 * pageSize).Take(pageSize).ToList();
             var total = (int)Math.Ceiling(count / (float)pageSize);
 
 
@@ -466,7 +452,7 @@ namespace LanneRix.Controllers
             var jsonData = new
             {
                 total,
-                page = 1,
+                page = si.page,
                 records = count,
 
                 rows = listVisites.Select(visita => visita == null ? null:new

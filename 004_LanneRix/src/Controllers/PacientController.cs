@@ -202,7 +202,7 @@ namespace LanneRix.Controllers
                 var whereClause = si.GenerateWhereClause(typeof(AllAnàlisisEF));
                 if (efmodel != null)
                 {
-                    var query1 = efmodel.AllAnàlisisEF.Skip(OrdreSegur(typeof(AllAnàlisisEF), si.sidx, si.sord, "Id_analisi"), "@skip", new System.Data.Objects.ObjectParameter("skip", (si.page - 1) * si.rows)).Top("@limit", new System.Data.Objects.ObjectParameter("limit", si.rows)).Where(whereClause.Clause, whereClause.FormatObjects);
+                    var query1 = efmodel.AllAnàlisisEF.OrderBy(OrdreSegur(typeof(AllAnàlisisEF), si.sidx, si.sord, "Id_analisi")).Where(whereClause.Clause, whereClause.FormatObjects);
                     var result2 = query1.ToList();
                     query = result2.Select(aef => aef.Id_especialista_origen == null || aef.Id_document == null || aef.Id_visita == null || aef.DiaHoraRealitzat == null ? null : new AnalisiPacient { Id_analisi = aef.Id_analisi, Id_visita = aef.Id_visita.Value, Id_document = aef.Id_document.Value, DiaHoraRealitzat = aef.DiaHoraRealitzat.Value, Tipus_d_prova = aef.Tipus_d_prova, Observacions = aef.Observacions, Id_especialista = aef.Id_especialista_origen.Value, NomEspecialista = aef.NomEspecialista, NomEspecialitat = aef.NomEspecialitat }).ToList();
                 }
@@ -211,14 +211,13 @@ namespace LanneRix.Controllers
             {
                 if (efmodel != null)
                 {
-                    var result2 = efmodel.AllAnàlisisEF.Skip(OrdreSegur(typeof(AllAnàlisisEF), si.sidx, si.sord, "Id_analisi"), "@skip", new System.Data.Objects.ObjectParameter("skip", (si.page - 1) * si.rows)).Top("@limit", new System.Data.Objects.ObjectParameter("limit", si.rows)).ToList();
+                    var result2 = efmodel.AllAnàlisisEF.OrderBy(OrdreSegur(typeof(AllAnàlisisEF), si.sidx, si.sord, "Id_analisi")).ToList();
                     query = result2.Select(aef => aef.Id_especialista_origen == null || aef.Id_document == null || aef.Id_visita == null || aef.DiaHoraRealitzat == null ? null : new AnalisiPacient { Id_analisi = aef.Id_analisi, Id_visita = aef.Id_visita.Value, Id_document = aef.Id_document.Value, DiaHoraRealitzat = aef.DiaHoraRealitzat.Value, Tipus_d_prova = aef.Tipus_d_prova, Observacions = aef.Observacions, Id_especialista = aef.Id_especialista_origen.Value, NomEspecialista = aef.NomEspecialista, NomEspecialitat = aef.NomEspecialitat }).ToList();
                 }
             }
 
-            query = query.Skip(pageIndex * pageSize).Take(pageSize).ToList();
-
             var ct = query.Count();
+            query = query.Skip(pageIndex * pageSize).Take(pageSize).ToList();
 
 
             var total = (int)Math.Ceiling((float)ct / (float)si.rows);
@@ -226,7 +225,7 @@ namespace LanneRix.Controllers
             var jsonData = new
             {
                 total,
-                page = 1,
+                page = si.page,
                 records = ct,
                 rows = query.ToArray().Select(analisi => analisi == null ? null : new
                 {
@@ -336,7 +335,7 @@ namespace LanneRix.Controllers
                 var whereClause = si.GenerateWhereClause(typeof(VisitesPacientsEF));
                 if (efmodel != null)
                 {
-                    var query1 = efmodel.VisitesPacientsEFs.Skip(OrdreSegur(typeof(VisitesPacientsEF), si.sidx, si.sord, "Id_visita"), "@skip", new System.Data.Objects.ObjectParameter("skip", (si.page - 1) * si.rows)).Top("@limit", new System.Data.Objects.ObjectParameter("limit", si.rows)).Where(whereClause.Clause, whereClause.FormatObjects);
+                    var query1 = efmodel.VisitesPacientsEFs.OrderBy(OrdreSegur(typeof(VisitesPacientsEF), si.sidx, si.sord, "Id_visita")).Where(whereClause.Clause, whereClause.FormatObjects);
                     var result2 = query1.ToList();
                     query = result2.Select(aef => aef.Hora == null ? null : new VisitesPacient { Id_visita = long.Parse(aef.Id_visita.ToString(CultureInfo.InvariantCulture)), Id_especialista = long.Parse(aef.Id_especialista.ToString()), Hora = aef.Hora.Value, Observacions = aef.Observacions, NomEspecialista = aef.NomEspecialista, NomEspecialitat = aef.NomEspecialitat }).ToList();
                 }
@@ -345,14 +344,13 @@ namespace LanneRix.Controllers
             {
                 if (efmodel != null)
                 {
-                    var result2 = efmodel.VisitesPacientsEFs.Skip(OrdreSegur(typeof(VisitesPacientsEF), si.sidx, si.sord, "Id_visita"), "@skip", new System.Data.Objects.ObjectParameter("skip", (si.page - 1) * si.rows)).Top("@limit", new System.Data.Objects.ObjectParameter("limit", si.rows)).ToList();
+                    var result2 = efmodel.VisitesPacientsEFs.OrderBy(OrdreSegur(typeof(VisitesPacientsEF), si.sidx, si.sord, "Id_visita")).ToList();
                     query = result2.Select(aef => aef.Hora == null ? null : new VisitesPacient { Id_visita = long.Parse(aef.Id_visita.ToString(CultureInfo.InvariantCulture)), Id_especialista = long.Parse(aef.Id_especialista.ToString()), Hora = aef.Hora.Value, Observacions = aef.Observacions, NomEspecialista = aef.NomEspecialista, NomEspecialitat = aef.NomEspecialitat }).ToList();
                 }
             }
 
-            query = query.Skip(pageIndex * pageSize).Take(pageSize).ToList();
-
             var ct = query.Count();
+            query = query.Skip(pageIndex * pageSize).Take(pageSize).ToList();
 
 
             var total = (int)Math.Ceiling((float)ct / (float)si.rows);
@@ -360,7 +358,7 @@ namespace LanneRix.Controllers
             var jsonData = new
             {
                 total = total,
-                page = 1,
+                page = si.page,
                 records = ct,
                 rows = query.ToArray().Select(pacient => pacient == null ? null : new
                 {
