@@ -90,7 +90,7 @@ namespace LanneRix.Tests
         public void ContentWithImageIsShownPubliclyEditedAndDeleted()
         {
             Browser admin = Admin(), visitor = site.NewBrowser();
-            string text = "Jornada " + Flows.NewName(), file = Flows.NewName() + ".png", edited = text + " oberta";
+            string text = "Vacunació " + Flows.NewName(), file = Flows.NewName() + ".png", edited = text + " oberta";
             admin.PostFile("/GestioContinguts/Create", "fitxer", file, Images.Png, "TextInfo", text);
             Assert.Equal("/GestioContinguts/ListInit", admin.LastUrl);
             string id = Search(admin, "/GestioContinguts/List", "Text_info", "eq", text).Single()[0];
@@ -99,6 +99,7 @@ namespace LanneRix.Tests
                 Assert.Equal(100, image.Width);
 
             string view = visitor.Get("/View/Index");
+            Assert.Equal("text/html; charset=utf-8", visitor.LastContentType);
             Assert.Contains("<h3>" + text + "</h3>", view);
             Assert.Contains("src='http://localhost/LanneRix/Fotos/" + file + "'", view);
             Assert.Equal(thumbnail, File.ReadAllBytes(Path.Combine(site.Root, "Fotos", file)));

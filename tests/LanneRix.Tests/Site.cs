@@ -130,7 +130,7 @@ namespace LanneRix.Tests
     public class Browser
     {
         private readonly HttpClient client;
-        public string LastUrl;
+        public string LastUrl, LastContentType;
 
         public Browser(string baseUrl)
         {
@@ -166,6 +166,7 @@ namespace LanneRix.Tests
         private string Read(HttpResponseMessage response)
         {
             LastUrl = response.RequestMessage.RequestUri.AbsolutePath;
+            LastContentType = response.Content.Headers.ContentType?.ToString();
             string body = response.Content.ReadAsStringAsync().Result;
             Assert.True(response.IsSuccessStatusCode, (int)response.StatusCode + " " + LastUrl + "\n" + body);
             return WebUtility.HtmlDecode(body);
