@@ -27,10 +27,8 @@ MONO_IOMAP=all nohup fastcgi-mono-server4 "/applications=/:$root" "/socket=tcp:1
   >"$run/fastcgi.log" 2>&1 &
 echo $! >"$run/fastcgi.pid"
 
-extra=""
-[ -z "${LANNERIX_PORT:-}" ] && extra="listen 127.0.0.1:80;"
 sed -e "s|@RUN@|$run|g" -e "s|@ROOT@|$root|g" -e "s|@PORT@|$port|g" -e "s|@FCGI@|$fcgi|g" \
-  -e "s|@EXTRA_LISTEN@|$extra|" scripts/nginx.conf.in >"$run/nginx.conf"
+  scripts/nginx.conf.in >"$run/nginx.conf"
 nginx -c "$run/nginx.conf"
 
 for _ in $(seq 1 120); do

@@ -20,7 +20,8 @@ namespace LanneRix.Helpers
 
             // Hex digest is 40 lowercase characters with no separators, e.g. bytes 0A-1B becomes
             // "0a1b".
-            return BitConverter.ToString(sha1.ComputeHash(stream)).ToLower().Replace("-", "");
+            using (sha1)
+                return BitConverter.ToString(sha1.ComputeHash(stream)).ToLower().Replace("-", "");
         }
     }
 
@@ -50,7 +51,9 @@ namespace LanneRix.Helpers
             // Server settings come from application configuration; Send throws on delivery
             // failure.
             System.Net.Mail.SmtpClient smtp = new System.Net.Mail.SmtpClient();
-            smtp.Send(msg);
+            using (msg)
+            using (smtp)
+                smtp.Send(msg);
         }
     }
 }

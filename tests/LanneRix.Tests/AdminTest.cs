@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -45,7 +46,7 @@ namespace LanneRix.Tests
                     "Observacions", "cap", "Seguiment", "no"));
                 Assert.Equal("/" + profile, site.LogIn(nif, "secret").LastUrl);
                 rows.Add(Search(admin, "/Usuari/List", "Nif", "eq", nif).Single());
-                Assert.Equal(new[] { nif, "Jordi", "secret", "Roca" }, rows.Last().Skip(1).Take(4));
+                Assert.Equal(new[] { nif, "Jordi", "", "Roca" }, rows.Last().Skip(1).Take(4));
             }
 
             // Page 2 of one row holds the second row of the sorted list; records counts them all.
@@ -56,12 +57,14 @@ namespace LanneRix.Tests
             Assert.True(int.Parse(records) >= 4, firstTwo);
             Assert.Contains("\"total\":" + records + ",\"page\":2,", second);
 
-            // The grid's edit posts the row's cells with the key Id_user; its delete the key alone.
+            // The grid's edit posts the row's cells with the key Id_user (the password left empty keeps it;
+            // a birth date emptied keeps the user in the grid); its delete the key alone.
             string[] names = { "Id_user", "Nif", "Nom", "Contrasenya", "Cognom1", "Cognom2", "Nacionalitat", "Email",
                 "Telefon1", "Telefon2", "Data_naixement", "Pais", "Ciutat", "Carrer" };
-            Assert.Equal("true", admin.Post("/Usuari/Update", names.SelectMany((n, i) => new[] { n, n == "Ciutat" ? "Manresa" : rows[0][i] })
+            Assert.Equal("true", admin.Post("/Usuari/Update", names.SelectMany((n, i) => new[] { n, n == "Ciutat" ? "Manresa" : n == "Data_naixement" ? "" : rows[0][i] })
                 .Concat(new[] { "oper", "edit" }).ToArray()));
             Assert.Equal("Manresa", Search(admin, "/Usuari/List", "Nif", "eq", rows[0][1]).Single()[12]);
+            Assert.Equal("/Empleat", site.LogIn(rows[0][1], "secret").LastUrl);
             Assert.Equal("true", admin.Post("/Usuari/Update", "oper", "del", "Id_user", rows[2][0]));
             Assert.Empty(Search(admin, "/Usuari/List", "Nif", "eq", rows[2][1]));
         }
@@ -90,7 +93,7 @@ namespace LanneRix.Tests
         public void ContentWithImageIsShownPubliclyEditedAndDeleted()
         {
             Browser admin = Admin(), visitor = site.NewBrowser();
-            string text = "Vacunació " + Flows.NewName(), file = Flows.NewName() + ".png", edited = text + " oberta";
+            string text = "Vacunació " + Flows.NewName() + " > 65 & < 5 anys", file = "l'" + Flows.NewName() + ".png", edited = text + " oberta";
             admin.PostFile("/GestioContinguts/Create", "fitxer", file, Images.Png, "TextInfo", text);
             Assert.Equal("/GestioContinguts/ListInit", admin.LastUrl);
             string id = Search(admin, "/GestioContinguts/List", "Text_info", "eq", text).Single()[0];
@@ -101,9 +104,12 @@ namespace LanneRix.Tests
             string view = visitor.Get("/View/Index");
             Assert.Equal("text/html; charset=utf-8", visitor.LastContentType);
             Assert.Contains("<h3>" + text + "</h3>", view);
-            Assert.Contains("src='http://localhost/LanneRix/Fotos/" + file + "'", view);
+            Assert.Contains("src='/Fotos/" + file + "'", view);
+            string raw = Encoding.UTF8.GetString(visitor.GetBytes("/View/Index"));
+            Assert.Contains(" &gt; 65 &amp; &lt; 5 anys</h3>", raw);
+            Assert.Contains("src='/Fotos/l&#39;", raw);
             Assert.Equal(thumbnail, File.ReadAllBytes(Path.Combine(site.Root, "Fotos", file)));
-            Assert.Equal(thumbnail, visitor.GetBytes("/LanneRix/Fotos/" + file));
+            Assert.Equal(thumbnail, visitor.GetBytes("/Fotos/" + file));
 
             Assert.Equal("true", admin.Post("/GestioContinguts/Update", "oper", "edit", "Id_contingut", id, "Text_info", edited));
             Assert.DoesNotContain("<h3>" + text + "</h3>", view = visitor.Get("/View/Index"));
@@ -139,6 +145,11 @@ namespace LanneRix.Tests
             Assert.Contains("El nif és obligatori.", user);
             Assert.Contains("No estan acceptat números i caràcters especials", user);
             Assert.Contains("name=\"Selected\"", user);
+            string nif = Flows.NewNif();
+            user = admin.PostFile("/Usuari/Create", "foto", "foto.png", Images.Png, "Nif", nif, "Contrasenya", "secret", "Nom", "Jordi",
+                "Cognom1", "Roca", "Cognom2", "Soler", "DataNaixement", "05/06/1975", "Selected", "Pacient", "Estatura", "", "Pes", "80");
+            Assert.Contains("Dades d'usuari incorrectes!", user);
+            Assert.Equal(nif, Browser.Field(user, "Nif"));
 
             string speciality = admin.Post("/Especialitats/Create", "Nom", "Neur0", "TextInformatiu", "");
             Assert.Contains("No estan acceptat números i caràcters especials", speciality);

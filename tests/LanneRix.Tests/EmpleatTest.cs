@@ -90,7 +90,7 @@ namespace LanneRix.Tests
             // ConsultaVisites leaves the visit for CarregarPDF's own page too.
             Assert.Equal(visit.Id.ToString(), Browser.Field(employee.Get("/Empleat/CarregarPDF"), "idVisita"));
 
-            Upload(employee, page, "analisi.pdf");
+            Upload(employee, page, "ANALISI.PDF");
             Browser patient = site.LogIn(visit.PatientNif, Flows.Password);
             Assert.Equal(Pdf, patient.GetBytes("/Pacient/Get?id_document=" + Document(patient, visit)));
         }

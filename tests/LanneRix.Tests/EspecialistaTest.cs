@@ -52,7 +52,7 @@ namespace LanneRix.Tests
             Visit visit = Flows.NewVisit(site);
             Browser specialist = site.LogIn(visit.SpecialistNif, Flows.Password);
             Assert.Contains("/Especialista/CercaVisitesPendents", specialist.Get("/Especialista/AcceptarVisites"));
-            Func<string, bool> listed = action => Flows.Rows(specialist.Get("/Especialista/" + action))
+            Func<string, bool> listed = action => Flows.Rows(specialist.Get("/Especialista/" + action + Flows.FirstPage))
                 .Any(r => r[0] == visit.Id.ToString() && r[1] == visit.PatientNif);
             Assert.True(listed("CercaVisitesPendents"));
             Assert.False(listed("CercaVisitesAceptades"));
@@ -64,6 +64,12 @@ namespace LanneRix.Tests
             Assert.Contains("/Especialista/CercaVisitesAceptades", specialist.Post("/Especialista/UpdateTreureVisita", "SelectedIdGrid", visit.Id.ToString()));
             Assert.True(listed("CercaVisitesPendents"));
             Assert.False(listed("CercaVisitesAceptades"));
+
+            // A second pending visit: page 2 of one row holds one of the two.
+            long second = Flows.Book(site.LogIn(visit.PatientNif, Flows.Password), visit.Specialist);
+            string[] onPage2 = Flows.SecondOfTwo(specialist, "/Especialista/CercaVisitesPendents", "Id_visita");
+            Assert.Contains(onPage2[0], new[] { visit.Id.ToString(), second.ToString() });
+            Assert.DoesNotContain(Flows.Rows(specialist.Get("/Especialista/CercaVisitesPendents?page=1&rows=1")), r => r[0] == onPage2[0]);
         }
 
         [Fact]
@@ -86,12 +92,19 @@ namespace LanneRix.Tests
             Assert.Equal("S'ha eliminat correctament l'anàlisi", specialist.Post("/GestioVisites/BorrarAnalisi", "id_analisi", analysis.Groups[1].Value));
             Assert.DoesNotContain("<td>Orina</td>", refresh());
 
+            // Another patient takes the same medicine first: removing it from this patient leaves theirs.
             string medicine = Regex.Match(page, "<option value=\"(\\d+)\">Paracetamol</option>").Groups[1].Value;
-            Assert.Equal("S'ha associat el medicament.", specialist.Post("/GestioVisites/AdjuntarMedicament", "id_pacient", visit.Patient.ToString(), "id_medicament", medicine));
-            Func<string> prescribed = () => Regex.Match(refresh(), "name=\"MedicamentsReceptats\">(.*?)</select>", RegexOptions.Singleline).Groups[1].Value;
-            Assert.Contains("<option value=\"" + medicine + "\">Paracetamol</option>", prescribed());
-            Assert.Equal("S'ha eliminat correctament el medicament associat.", specialist.Post("/GestioVisites/BorrarMedicamentAssociat", "id_medicament", medicine));
-            Assert.DoesNotContain("Paracetamol", prescribed());
+            string other = Flows.Register(site, "Pacient", Flows.NewNif()).ToString();
+            foreach (string patient in new[] { other, visit.Patient.ToString() })
+                Assert.Equal("S'ha associat el medicament.", specialist.Post("/GestioVisites/AdjuntarMedicament", "id_pacient", patient, "id_medicament", medicine));
+            Func<string, string> prescribed = patient => Regex.Match(specialist.Post("/GestioVisites/ModificarVisita", "button", "Actualitzar",
+                "Id_especialista1", visit.Specialist.ToString(), "Id_pacient1", patient, "Id_visita1", visit.Id.ToString()),
+                "name=\"MedicamentsReceptats\">(.*?)</select>", RegexOptions.Singleline).Groups[1].Value;
+            Assert.Contains("<option value=\"" + medicine + "\">Paracetamol</option>", prescribed(visit.Patient.ToString()));
+            Assert.Equal("S'ha eliminat correctament el medicament associat.", specialist.Post("/GestioVisites/BorrarMedicamentAssociat",
+                "id_pacient", visit.Patient.ToString(), "id_medicament", medicine));
+            Assert.DoesNotContain("Paracetamol", prescribed(visit.Patient.ToString()));
+            Assert.Contains("Paracetamol", prescribed(other));
 
             Flows.SaveVisit(specialist, page, "Observacions", "Repos", "Allergies", "Penicil·lina", "Seguiment", "Cada mes", "AltresObservacions", "Cap");
             Assert.Equal("/GestioVisites", specialist.LastUrl);
@@ -103,10 +116,11 @@ namespace LanneRix.Tests
 
             long second = Flows.Book(site.LogIn(visit.PatientNif, Flows.Password), visit.Specialist);
             Flows.Accept(specialist, second);
-            Assert.Equal(second.ToString(), Flows.SecondOfTwo(specialist, "/GestioVisites/List", "Id_visita")[7]);
+            string[] row = Flows.SecondOfTwo(specialist, "/GestioVisites/List", "Id_visita");
+            Assert.Equal(new[] { second.ToString(), visit.Patient.ToString() }, new[] { row[0], row[7] });
 
-            Assert.Equal("true", specialist.Post("/GestioVisites/Delete", "oper", "del", "Id_pacient", visit.Id.ToString()));
-            Assert.DoesNotContain(Flows.Rows(specialist.Get("/GestioVisites/List" + Flows.FirstPage)), r => r[7] == visit.Id.ToString());
+            Assert.Equal("true", specialist.Post("/GestioVisites/Delete", "oper", "del", "Id_visita", visit.Id.ToString()));
+            Assert.DoesNotContain(Flows.Rows(specialist.Get("/GestioVisites/List" + Flows.FirstPage)), r => r[0] == visit.Id.ToString());
         }
 
         [Fact]
@@ -140,7 +154,7 @@ namespace LanneRix.Tests
             Assert.Equal("Té de seleccionar una visita", specialist.Post("/Especialista/UpdateAcceptarVisita", "SelectedId", ""));
             Assert.Equal("Té de seleccionar una visita pendent", specialist.Post("/Especialista/UpdateTreureVisita", "SelectedIdGrid", ""));
             Assert.Equal("Ha de seleccionar algún medicament.", specialist.Post("/GestioVisites/AdjuntarMedicament", "id_pacient", "1", "id_medicament", "0"));
-            Assert.Equal("Ha de seleccionar algún medicament.", specialist.Post("/GestioVisites/BorrarMedicamentAssociat", "id_medicament", "0"));
+            Assert.Equal("Ha de seleccionar algún medicament.", specialist.Post("/GestioVisites/BorrarMedicamentAssociat", "id_pacient", "1", "id_medicament", "0"));
             specialist.Post("/GestioVisites/ModificarVisita", "button", "ModificarVisita");
             Assert.Equal("/Especialista", specialist.LastUrl);
         }

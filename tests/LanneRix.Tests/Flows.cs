@@ -67,7 +67,7 @@ namespace LanneRix.Tests
                 "Selected", profile, "Carrec", "Infermera", "SelectedEspec", speciality.ToString(),
                 "Estatura", "170", "Pes", "60", "Alergies", "cap", "Observacions", "cap", "Seguiment", "no");
             Assert.Equal("/Login/Confirmar", browser.LastUrl);
-            Match link = Regex.Match(site.MailLog(), "To: " + Regex.Escape(email) + "[\\s\\S]*?(/Login/Verificar\\?id=(\\d+))");
+            Match link = Regex.Match(site.MailLog(), "To: " + Regex.Escape(email) + "[\\s\\S]*?(/Login/Verificar\\?id=(\\d+)&token=\\w+)");
             Assert.True(link.Success, email);
             Assert.Contains("satisfactoriament", browser.Get(link.Groups[1].Value));
             return long.Parse(link.Groups[2].Value);
@@ -125,8 +125,7 @@ namespace LanneRix.Tests
         /// </summary>
         public static string OpenVisit(Browser specialist, long visit)
         {
-            // List's rows hold the visit's id in the cell named Id_pacient (and the patient's in Id_visita).
-            string[] cells = Rows(specialist.Get("/GestioVisites/List" + FirstPage)).First(r => r[7] == visit.ToString());
+            string[] cells = Rows(specialist.Get("/GestioVisites/List" + FirstPage)).First(r => r[0] == visit.ToString());
             string[] names = { "Id_visita", "Nif", "Nom", "Cognom1", "Cognom2", "Hora", "Observacions", "Id_pacient", "Id_especialista" };
             return specialist.Post("/GestioVisites/EnviaModificarVisita", names.SelectMany((n, i) => new[] { n, cells[i] }).ToArray());
         }
@@ -145,7 +144,7 @@ namespace LanneRix.Tests
         public static string RequestAnalysis(Browser specialist, long patient, long visit, string type = "Sang")
         {
             return specialist.Post("/GestioVisites/CrearAnalisi", "id_pacient", patient.ToString(), "id_visita", visit.ToString(),
-                "Id_text", type, "Id_obs", "En dejú");
+                "Id_text", type, "Id_obs", "En dejú > 8 h");
         }
 
         /// <summary>Page 2 of a grid action at one row a page, sorted by sidx: asserts that two rows are counted and returns the page's one row.</summary>

@@ -22,8 +22,10 @@ namespace LanneRix.Tests
                 "Selected", "Pacient", "Estatura", "170", "Pes", "60", "Alergies", "cap", "Observacions", "-", "Seguiment", "no");
             Assert.Equal("/Login/Confirmar", browser.LastUrl);
 
-            Match link = Regex.Match(site.MailLog(), @"http://[^\s]+/Login/Verificar\?id=\d+");
+            Match link = Regex.Match(site.MailLog(), @"http://[^\s]+(/Login/Verificar\?id=\d+)&token=\w+");
             Assert.True(link.Success, site.MailLog());
+            // The id alone, without the link's token, confirms nothing.
+            Assert.Contains("El compte d'usuari no és vàlid", browser.Get(link.Groups[1].Value));
             Assert.Contains("satisfactoriament", browser.Get(new System.Uri(link.Value).PathAndQuery));
 
             browser.Post("/Login/Login", "Nif", "11111111R", "Contrasenya", "secret");
@@ -49,6 +51,10 @@ namespace LanneRix.Tests
             Assert.Contains("La contrasenya és obligatoria.", empty);
             Assert.Contains("El compte d'usuari no és vàlid", browser.Get("/Login/Verificar?id=x1"));
             Assert.Contains("torni ha registrar-se", browser.Get("/Login/Verificar?id=999999"));
+            string admin = browser.Get("/Admin");
+            Assert.Contains("operació no permesa", admin);
+            Assert.Contains("name=\"Contrasenya\"", admin);
+            Assert.DoesNotContain("Crear usuari", admin);
         }
     }
 }

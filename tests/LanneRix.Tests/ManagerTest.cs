@@ -64,8 +64,18 @@ namespace LanneRix.Tests
             Assert.Equal("pol·len", manager.GetPacient(id).Al_lergies);
             Usuari user = manager.GetUser(id);
             user.Ciutat = "Lleida";
+            user.Fotografia = new byte[] { 1, 2 };
             Assert.True(manager.ModifyUser(user));
             Assert.Equal("Lleida", manager.GetUser(id).Ciutat);
+            // A form without a new photo keeps the stored one.
+            user.Fotografia = null;
+            Assert.True(manager.ModifyUser(user));
+            Assert.Equal(new byte[] { 1, 2 }, manager.GetUser(id).Fotografia);
+
+            Assert.True(manager.CreateAdministrador(new Administrador { Usuari = NewUser("M6", "Cap") }));
+            long idAdm = manager.GetUser("M6", "pw").Id_user;
+            Assert.True(manager.ModifyAdministrador(new Administrador { Usuari = manager.GetUser(idAdm) }));
+            Assert.NotNull(manager.GetAdministrador(idAdm));
 
             Assert.True(manager.DeleteUser(user));
             Assert.Null(manager.GetUser("M1", "pw"));
@@ -104,6 +114,14 @@ namespace LanneRix.Tests
             Assert.Equal(realitzat, desada.DiaHoraRealitzat);
             Assert.Equal("fet", manager.GetAllVisitesbyIdPacient(idPac).Single().Observacions);
 
+            // ModifyVisita keeps the visit's id, its date and its analyses.
+            Assert.True(manager.CreateAnàlisis(new Anàlisis { Id_visita = visita.Id_visita, Id_pacient = idPac, Id_especialista_origen = idEsp, Tipus_d_prova = "Sang" }));
+            Assert.True(manager.ModifyVisita(new Visite { Id_visita = visita.Id_visita, Id_especialista = idEsp, Id_horari_visita = horari.Id_horari, Pendent = false, Observacions = "revisat" }));
+            desada = manager.GetVisita(visita.Id_visita);
+            Assert.Equal("revisat", desada.Observacions);
+            Assert.Equal(realitzat, desada.DiaHoraRealitzat);
+            Assert.Single(manager.GetAnàlisisByIdvisita(visita.Id_visita));
+
             Assert.True(manager.DeleteVisita(visita));
             Assert.Null(manager.GetVisita(visita.Id_visita));
         }
@@ -113,11 +131,19 @@ namespace LanneRix.Tests
         {
             for (int i = 0; i < 5; i++)
                 NewEspecialitat("Grid" + i);
+            // Refilled twice through the same manager, as one grid reload after another.
+            manager.GetAllEspecialitatInquery();
             manager.GetAllEspecialitatInquery();
             var si = new JqSearchIn { _search = true, filters = "{\"groupOp\":\"AND\",\"rules\":[{\"field\":\"Nom\",\"op\":\"bw\",\"data\":\"Grid\"},{\"field\":\"Nom\",\"op\":\"nc\",\"data\":\"3\"}]}" };
             WhereClause wc = si.GenerateWhereClause(typeof(AllEspecialitatEF));
             var trobades = manager.Getco().AllEspecialitatEFs.OrderBy("it.Nom desc").Where(wc.Clause, wc.FormatObjects).ToList();
             Assert.Equal(new[] { "Grid4", "Grid2", "Grid1", "Grid0" }, trobades.Select(e => e.Nom));
+        }
+
+        [Fact]
+        public void LogTakesConcurrentWriters()
+        {
+            System.Threading.Tasks.Parallel.For(0, 200, i => new LanneRixManager().Log("concurrent " + i));
         }
 
         [Fact]
@@ -128,6 +154,10 @@ namespace LanneRix.Tests
             var llista = manager.GetAllEspecialistesxEspecialitat(idEspecialitat);
             Assert.Equal(idEsp, llista.Single().Id_especialista);
             Assert.Equal("Metge Roca Mas", llista.Single().NomCognoms);
+            // A speciality that has a specialist is edited in place.
+            Assert.True(manager.ModifyEspecialitat(new Especialitat { Id_especialitat = idEspecialitat, Nom = "Dermatologia i venereologia", Text_informatiu = "info" }));
+            Assert.Equal("Dermatologia i venereologia", manager.GetEspecialitat(idEspecialitat).Nom);
+            Assert.Equal(idEsp, manager.GetAllEspecialistesxEspecialitat(idEspecialitat).Single().Id_especialista);
             Assert.Empty(manager.GetAllEspecialistesxEspecialitat(NewEspecialitat("Buida")));
         }
     }

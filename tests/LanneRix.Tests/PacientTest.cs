@@ -37,7 +37,7 @@ namespace LanneRix.Tests
             Assert.Contains("/Pacient/ConsultarVisites", answer);
             Assert.Equal(new[] { Today + " 11:00:00" }, Flows.FreeHours(patient, specialistId, DateTime.Today).Select(h => h[1]));
             // The pending grid joins the visit with its HorariVisite.
-            Assert.Contains(Flows.Rows(specialist.Get("/Especialista/CercaVisitesPendents")),
+            Assert.Contains(Flows.Rows(specialist.Get("/Especialista/CercaVisitesPendents" + Flows.FirstPage)),
                 r => r[1] == patientNif && r[5] == Today + " 10:00:00" && r[6] == "Dolor al pit");
         }
 
@@ -83,9 +83,17 @@ namespace LanneRix.Tests
             Assert.Equal(new[] { visit.Id.ToString(), "Glucosa" }, new[] { row[1], row[4] });
             string details = patient.Get("/Pacient/VeureAnalisis?id_analisi=" + row[0]);
             Assert.Contains("<td>Glucosa</td>", details);
+            Assert.Contains("<td>En dej&#250; &gt; 8 h</td>", Encoding.UTF8.GetString(patient.GetBytes("/Pacient/VeureAnalisis?id_analisi=" + row[0])));
             string link = Regex.Match(details, "href='(/Pacient/Get\\?id_document=\\d+)").Groups[1].Value;
             Assert.Equal("/Pacient/Get?id_document=" + row[2], link);
             Assert.Equal(pdf, patient.GetBytes(link));
+
+            // Another patient gets neither the analysis nor its document.
+            string otherNif = Flows.NewNif();
+            Flows.Register(site, "Pacient", otherNif);
+            Browser other = site.LogIn(otherNif, Flows.Password);
+            Assert.Contains("S'ha produit un error", other.Get("/Pacient/VeureAnalisis?id_analisi=" + row[0]));
+            Assert.ThrowsAny<Exception>(() => other.GetBytes(link));
             Flows.RequestAnalysis(specialist, visit.Patient, visit.Id, "Orina");
             Assert.Equal("Orina", Flows.SecondOfTwo(patient, "/Pacient/ConsultarAnalisis", "Id_analisi")[4]);
         }

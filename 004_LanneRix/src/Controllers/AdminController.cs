@@ -14,7 +14,10 @@ namespace LanneRix.Controllers
         public ActionResult Index()
         {
             if (!User.Identity.IsAuthenticated)
+            {
                 ModelState.AddModelError("*", "operació no permesa");
+                return View("~/Views/Login/Index.cshtml");
+            }
 
             ViewData["User"] = GetUser();
             return View("Index");

@@ -29,6 +29,7 @@ namespace LanneRix.Controllers
             if (!this.User.Identity.IsAuthenticated)
             {
                 this.ModelState.AddModelError("*", "operació no permesa");
+                return View("~/Views/Login/Index.cshtml");
             }
             this.ViewData["User"] = GetUser();
             return View("Index");
@@ -214,7 +215,7 @@ namespace LanneRix.Controllers
             if (!string.IsNullOrEmpty(Nom))
                 nomDocument = Nom + " " + Cognom1 + " " + Cognom2;
 
-            viewModel.IdEspecialista = Int64.Parse(Id_especialista);
+            viewModel.IdEspecialista = string.IsNullOrEmpty(Id_especialista) ? 0 : Int64.Parse(Id_especialista);
             viewModel.NomDocument = nomDocument;
             viewModel.NomEspecialista = NomEspecialista;
             viewModel.idVisita = Int64.Parse(Id_visita);
@@ -317,7 +318,7 @@ namespace LanneRix.Controllers
                                    .OrderBy(OrdreSegur(typeof(AllVisitesEF), si.sidx, si.sord, "Id_visita"));
 
                     var listAllVisitesEF = query.ToList();
-                    var listaUltimClassView = listAllVisitesEF.Select(aef => new ClassView.AllVisites
+                    var listaUltimClassView = listAllVisitesEF.Select(aef => aef.Hora.HasValue ? new ClassView.AllVisites
                     {
                         Id_especialista = long.Parse(aef.Id_especialista.ToString()),
                         Id_pacient = aef.Id_pacient,
@@ -328,7 +329,7 @@ namespace LanneRix.Controllers
                         Hora = aef.Hora.Value,
                         Observacions = aef.Observacions,
                         Id_visita = long.Parse(aef.Id_visita.ToString()),
-                    }).ToList();
+                    } : null).ToList();
 
                     allVisites = listaUltimClassView;
 
@@ -405,7 +406,7 @@ namespace LanneRix.Controllers
             if (!string.IsNullOrEmpty(Nom))
                 nomDocument = Nom + " " + Cognom1 + " " + Cognom2;
 
-            viewModel.IdEspecialista = Int64.Parse(Id_especialista);
+            viewModel.IdEspecialista = string.IsNullOrEmpty(Id_especialista) ? 0 : Int64.Parse(Id_especialista);
             viewModel.NomDocument = nomDocument;
             viewModel.NomEspecialista = NomEspecialista;
             viewModel.idVisita = Int64.Parse(Id_visita);
@@ -456,7 +457,7 @@ namespace LanneRix.Controllers
 
                     // Creem el document si el fitxer és un PDF
                     string fname = file.FileName;
-                    if (fname.Trim().EndsWith(".pdf"))
+                    if (fname.Trim().EndsWith(".pdf", StringComparison.OrdinalIgnoreCase))
                     {
                         acabat = new LanneRixManager().CreateDocumentPDF(Document);
                     }
@@ -489,7 +490,8 @@ namespace LanneRix.Controllers
             }
             catch
             {
-                return View();
+                ModelState.AddModelError("", "Dades del document incorrectes!");
+                return View(pdf);
             }
         }
     }

@@ -16,7 +16,11 @@ namespace LanneRix.Controllers
     {
         public ActionResult Index()
         {
-            if (!User.Identity.IsAuthenticated) ModelState.AddModelError("*", "operació no permesa");
+            if (!User.Identity.IsAuthenticated)
+            {
+                ModelState.AddModelError("*", "operació no permesa");
+                return View("~/Views/Login/Index.cshtml");
+            }
             ViewData["User"] = GetUser();
             return View("Index");
         }
@@ -337,7 +341,7 @@ namespace LanneRix.Controllers
             long idEspecialista = Int64.Parse(LoadIdUser());
             return View();
         }
-        public ActionResult CercaVisitesAceptades()
+        public ActionResult CercaVisitesAceptades(JqSearchIn si)
         {
             long idEspecialista;
             ViewData["User"] = GetUser();
@@ -345,13 +349,13 @@ namespace LanneRix.Controllers
             idEspecialista = Int64.Parse(LoadIdUser());
             List<AllVisites> visites = new LanneRixManager().GetAllVisitesByIdEspecialista(idEspecialista, false);
 
-            int pag = Convert.ToInt32(1);
+            int pag = Convert.ToInt32(si.page);
             int posicion = pag - 1;
 
             int totalRecords = visites.Count();
-            int totalPaginas = (int)Math.Ceiling((float)totalRecords / (float)15);
+            int totalPaginas = (int)Math.Ceiling((float)totalRecords / (float)si.rows);
 
-            visites = visites.Skip(posicion * 15).Take(15).ToList();
+            visites = visites.Skip(posicion * si.rows).Take(si.rows).ToList();
 
             // trick para acomodar el grid al jqgrid basado en javascript
             var jsonData = new
@@ -382,7 +386,7 @@ namespace LanneRix.Controllers
             return Json(jsonData, JsonRequestBehavior.AllowGet);
         }
 
-        public virtual ActionResult CercaVisitesPendents()
+        public virtual ActionResult CercaVisitesPendents(JqSearchIn si)
         {
             long idEspecialista;
             ViewData["User"] = GetUser();
@@ -390,13 +394,13 @@ namespace LanneRix.Controllers
             idEspecialista = Int64.Parse(LoadIdUser());
             List<AllVisites> visites = new LanneRixManager().GetAllVisitesByIdEspecialista(idEspecialista, true);
 
-            int pag = Convert.ToInt32(1);
+            int pag = Convert.ToInt32(si.page);
             int posicion = pag - 1;
 
             int totalRecords = visites.Count();
-            int totalPaginas = (int)Math.Ceiling((float)totalRecords / (float)15);
+            int totalPaginas = (int)Math.Ceiling((float)totalRecords / (float)si.rows);
 
-            visites = visites.Skip(posicion * 15).Take(15).ToList();
+            visites = visites.Skip(posicion * si.rows).Take(si.rows).ToList();
 
             // trick para acomodar el grid al jqgrid basado en javascript
             var jsonData = new
@@ -443,7 +447,7 @@ namespace LanneRix.Controllers
             if (visita != null)
             {
                 bool ok = new LanneRixManager().UpdateVisitaPendent(visita.Id_visita, idEspecialista, false);
-                Content(!ok ? "Error al assignar la visita." : "Visita assignada correctament.");
+                ViewData["Result"] = !ok ? "Error al assignar la visita." : "Visita assignada correctament.";
             }
 
             return View("AcceptarVisites");
@@ -466,7 +470,7 @@ namespace LanneRix.Controllers
             if(visita!=null)
             {
                 bool ok = new LanneRixManager().UpdateVisitaPendent(visita.Id_visita, idEspecialista, true);
-                Content(!ok ? "Error al assignar la visita coma pendent." : "Visita assignada correctament.");
+                ViewData["Result"] = !ok ? "Error al assignar la visita coma pendent." : "Visita assignada correctament.";
             }
 
             return View("AcceptarVisites");

@@ -25,7 +25,10 @@ namespace LanneRix.Controllers
         public ActionResult Index()
         {
             if (!User.Identity.IsAuthenticated)
+            {
                 ModelState.AddModelError("*", "operació no permesa");
+                return View("~/Views/Login/Index.cshtml");
+            }
             ViewData["User"] = GetUser();
             return View("Index");
         }
@@ -65,7 +68,8 @@ namespace LanneRix.Controllers
             }
             catch (Exception)
             {
-                return View();
+                ModelState.AddModelError("", "Dades de l'especialitat incorrectes!");
+                return View(especialitat);
             }
         }
 

@@ -26,7 +26,10 @@ namespace LanneRix.Controllers
         public ActionResult Index()
         {
             if (!User.Identity.IsAuthenticated)
+            {
                 ModelState.AddModelError("*", "operació no permesa");
+                return View("~/Views/Login/Index.cshtml");
+            }
 
             ViewData["User"] = GetUser();
             return View("Index");
@@ -39,7 +42,10 @@ namespace LanneRix.Controllers
         public ActionResult Create()
         {
             if (!User.Identity.IsAuthenticated)
+            {
                 ModelState.AddModelError("*", "operació no permesa");
+                return View("~/Views/Login/Index.cshtml");
+            }
 
             ViewData["User"] = GetUser();
             return View("Create");
@@ -297,18 +303,18 @@ namespace LanneRix.Controllers
                         return result;
                     }
 
-                    return File(ba, "image/jpeg");
+                    return File(ba, "image/png");
                 }
                 catch (Exception)
                 {
-                    return File(ba, "image/jpeg");
+                    return File(ba, "image/png");
                 }
 
 
             }
             catch (Exception)
             {
-                return null;
+                return HttpNotFound();
             }
 
         }

@@ -23,6 +23,7 @@ namespace LanneRix.Controllers
             if (!User.Identity.IsAuthenticated)
             {
                 ModelState.AddModelError("*", "operació no permesa");
+                return View("~/Views/Login/Index.cshtml");
             }
             ViewData["User"] = GetUser();
 
@@ -34,6 +35,7 @@ namespace LanneRix.Controllers
             if (!User.Identity.IsAuthenticated)
             {
                 ModelState.AddModelError("*", "operació no permesa");
+                return View("~/Views/Login/Index.cshtml");
             }
             ViewData["User"] = GetUser();
 
@@ -73,7 +75,8 @@ namespace LanneRix.Controllers
             }
             catch
             {
-                return View();
+                ModelState.AddModelError("", "Dades de la visita incorrectes!");
+                return View(visita);
             }
             return null;
         }
@@ -91,8 +94,8 @@ namespace LanneRix.Controllers
                  var Id_pacient = Request["Id_pacient"].ToString(CultureInfo.InvariantCulture).Replace(",", "");
                  var Observacions = Request["Observacions"].ToString(CultureInfo.InvariantCulture).Replace(",", "");
                  
-                visita.Id_pacient = long.Parse(Id_visita);
-                visita.Id_visita = long.Parse(Id_pacient);
+                visita.Id_pacient = long.Parse(Id_pacient);
+                visita.Id_visita = long.Parse(Id_visita);
                 visita.Id_especialista = long.Parse(Id_especialista);
                 visita.Observacions = Observacions;
 
@@ -222,14 +225,15 @@ namespace LanneRix.Controllers
 
             return Content(resultat == false ? "S'ha produit un error al associar el medicament." : "S'ha associat el medicament.");
         }
-        public ActionResult BorrarMedicamentAssociat(string id_medicament)
+        public ActionResult BorrarMedicamentAssociat(string id_pacient, string id_medicament)
         {
             ViewData["User"] = GetUser();
+            long id_Paciento = long.Parse(id_pacient);
             long id_medicamento_real = long.Parse(id_medicament);
             if (id_medicamento_real == 0)
                 return Content("Ha de seleccionar algún medicament.");
 
-            var resultat = new LanneRixManager().DeleteMedicamentsPacients(id_medicamento_real);
+            var resultat = new LanneRixManager().DeleteMedicamentsPacients(id_medicamento_real, id_Paciento);
 
             
             return Content(resultat == false
@@ -460,14 +464,14 @@ namespace LanneRix.Controllers
                                                              id = visita.Id_visita.ToString(CultureInfo.InvariantCulture),
                                                              cell = new[]
                               {
-                                 visita.Id_pacient.ToString(CultureInfo.InvariantCulture),
+                                 visita.Id_visita.ToString(CultureInfo.InvariantCulture),
                                  visita.Nif,
                                  visita.Nom,
                                  visita.Cognom1,
                                  visita.Cognom2,
                                   visita.Hora.ToString(CultureInfo.InvariantCulture),
                                   visita.Observacions,
-                                 visita.Id_visita.ToString(CultureInfo.InvariantCulture),
+                                 visita.Id_pacient.ToString(CultureInfo.InvariantCulture),
                                  visita.Id_especialista.ToString(CultureInfo.InvariantCulture)
                              }
                                                          }).ToArray()
@@ -500,7 +504,7 @@ namespace LanneRix.Controllers
                 
                 var visita = new Visite
                                  {
-                                     Id_visita = viewModel.Id_pacient
+                                     Id_visita = viewModel.Id_visita
 
                                  };
 

@@ -204,7 +204,8 @@ namespace LanneRix.Controllers
             {
                 CargarEspecialitats(null);
                 CargarGrupUsuaris();
-                return View();
+                ModelState.AddModelError("", "Dades d'usuari incorrectes!");
+                return View(usuari);
             }
         }
 
@@ -221,8 +222,9 @@ namespace LanneRix.Controllers
         /// Method for verify email from client.
         /// </summary>
         /// <param name="id"></param>
+        /// <param name="token"></param>
         /// <returns></returns>
-        public ActionResult Verificar(string id)
+        public ActionResult Verificar(string id, string token)
         {
             if (string.IsNullOrEmpty(id) || !Regex.IsMatch(id, "^[0-9]{1,18}$"))
             {
@@ -237,6 +239,12 @@ namespace LanneRix.Controllers
             if (account == null)
             {
                 ViewData["Result"] = "Hi ha hagut un error en el seu enregistrament torni ha registrar-se.";
+                return View("Index");
+            }
+
+            if (token != ConfirmationToken(id))
+            {
+                ViewData["Result"] = "El compte d'usuari no és vàlid. Si-us-plau seleccioni el link novament.";
                 return View("Index");
             }
 

@@ -160,7 +160,9 @@ namespace LanneRix.Controllers
             mailMessage.Body = "Nom de possible client :  " + nom + " opinio donada :  " + opinio;
 
             var smtpClient = new SmtpClient();
-            smtpClient.Send(mailMessage);
+            using (mailMessage)
+            using (smtpClient)
+                smtpClient.Send(mailMessage);
         }
         
         /// <summary>
@@ -179,7 +181,7 @@ namespace LanneRix.Controllers
                 if (HttpContext != null)
                     if (HttpContext.Request.Url != null)
                     {
-                        string resetLink = HttpContext.Request.Url.GetLeftPart(UriPartial.Authority) + "/Login/Verificar?id=" + accountId;
+                        string resetLink = HttpContext.Request.Url.GetLeftPart(UriPartial.Authority) + "/Login/Verificar?id=" + accountId + "&token=" + ConfirmationToken(accountId);
 
                         var mailMessage = new MailMessage("UserID@clinic.example", account.Email);
 
@@ -187,7 +189,9 @@ namespace LanneRix.Controllers
                         mailMessage.Body = resetLink;
 
                         var smtpClient = new SmtpClient();
-                        smtpClient.Send(mailMessage);
+                        using (mailMessage)
+                        using (smtpClient)
+                            smtpClient.Send(mailMessage);
 
                     }
 
@@ -197,6 +201,16 @@ namespace LanneRix.Controllers
                 new LanneRixManager().Log("Error en SendConfirmationEmail  " + e.Message);
             }
             
+        }
+
+        /// <summary>
+        /// Method for the confirmation link's token: the user id signed with the machine key.
+        /// </summary>
+        /// <param name="accountId"></param>
+        /// <returns></returns>
+        protected string ConfirmationToken(string accountId)
+        {
+            return MachineKey.Encode(System.Text.Encoding.UTF8.GetBytes(accountId), MachineKeyProtection.Validation);
         }
 
         #endregion

@@ -21,6 +21,7 @@ namespace LanneRix.Controllers
             if (User.Identity.IsAuthenticated == false)
             {
                 ModelState.AddModelError("*", "operació no permesa");
+                return View("~/Views/Login/Index.cshtml");
             }
 
             ViewData["User"] = GetUser();  
@@ -131,14 +132,16 @@ namespace LanneRix.Controllers
                     Pendent = new bool?(true),
                     Observacions = Observacio
                 };
-                creado = new LanneRixManager().CreateVisita(vi);
+                creado = creado && new LanneRixManager().CreateVisita(vi);
                 if (creado)
                 {
                     return View("ConsultarVisites");
                 }
-                return View(IdHora);
+                ModelState.AddModelError("", "Dades de la visita incorrectes!");
+                return SolicitarHorari();
             }
-            return View(IdHora);
+            ModelState.AddModelError("", "Dades de la visita incorrectes!");
+            return SolicitarHorari();
         }
 
         public ActionResult ConsultarAnalisisInit()
@@ -193,6 +196,7 @@ namespace LanneRix.Controllers
 
             List<AnalisiPacient> query = new List<AnalisiPacient>();
             query = new LanneRix.Managers.LanneRixManager().GetAllAnalisibyIdPacientIquery(id);
+            var propis = query.Select(a => a.Id_analisi).ToList();
 
             var efmodel = new LanneRixManager().Getco();
 
@@ -203,7 +207,7 @@ namespace LanneRix.Controllers
                 if (efmodel != null)
                 {
                     var query1 = efmodel.AllAnàlisisEF.OrderBy(OrdreSegur(typeof(AllAnàlisisEF), si.sidx, si.sord, "Id_analisi")).Where(whereClause.Clause, whereClause.FormatObjects);
-                    var result2 = query1.ToList();
+                    var result2 = query1.ToList().Where(aef => propis.Contains(aef.Id_analisi));
                     query = result2.Select(aef => aef.Id_especialista_origen == null || aef.Id_document == null || aef.Id_visita == null || aef.DiaHoraRealitzat == null ? null : new AnalisiPacient { Id_analisi = aef.Id_analisi, Id_visita = aef.Id_visita.Value, Id_document = aef.Id_document.Value, DiaHoraRealitzat = aef.DiaHoraRealitzat.Value, Tipus_d_prova = aef.Tipus_d_prova, Observacions = aef.Observacions, Id_especialista = aef.Id_especialista_origen.Value, NomEspecialista = aef.NomEspecialista, NomEspecialitat = aef.NomEspecialitat }).ToList();
                 }
             }
@@ -211,7 +215,7 @@ namespace LanneRix.Controllers
             {
                 if (efmodel != null)
                 {
-                    var result2 = efmodel.AllAnàlisisEF.OrderBy(OrdreSegur(typeof(AllAnàlisisEF), si.sidx, si.sord, "Id_analisi")).ToList();
+                    var result2 = efmodel.AllAnàlisisEF.OrderBy(OrdreSegur(typeof(AllAnàlisisEF), si.sidx, si.sord, "Id_analisi")).ToList().Where(aef => propis.Contains(aef.Id_analisi));
                     query = result2.Select(aef => aef.Id_especialista_origen == null || aef.Id_document == null || aef.Id_visita == null || aef.DiaHoraRealitzat == null ? null : new AnalisiPacient { Id_analisi = aef.Id_analisi, Id_visita = aef.Id_visita.Value, Id_document = aef.Id_document.Value, DiaHoraRealitzat = aef.DiaHoraRealitzat.Value, Tipus_d_prova = aef.Tipus_d_prova, Observacions = aef.Observacions, Id_especialista = aef.Id_especialista_origen.Value, NomEspecialista = aef.NomEspecialista, NomEspecialitat = aef.NomEspecialitat }).ToList();
                 }
             }
@@ -259,14 +263,14 @@ namespace LanneRix.Controllers
           
             var query = new LanneRix.Managers.LanneRixManager().GetAnalisis(ida);
            
-            if (query == null)
+            if (query == null || query.Id_pacient != id)
                 return Content("S'ha produit un error en la reucperacio de l'analisis.");
 
             String data = "<html><head><link href='../../Content/Taules.css' rel='stylesheet' type='text/css' /></head><body><table>" +
                 "<tr class ='alt'></tr>" +
-                "<td>Tipus de prova:</td><td>" + query.Tipus_d_prova + "</td>" +
+                "<td>Tipus de prova:</td><td>" + HttpUtility.HtmlEncode(query.Tipus_d_prova) + "</td>" +
                 "<tr class ='alt'><td>Observacions:</td>" +
-                "<td>" + query.Observacions + "</td></tr>" +
+                "<td>" + HttpUtility.HtmlEncode(query.Observacions) + "</td></tr>" +
                 "<tr class ='alt'><td>Dia i hora realitzats:</td>" +
                 "<td>" + query.DiaHoraRealitzat.ToString() + "</td></tr>" +
                 "<tr class='alt'><td>" +
@@ -326,6 +330,7 @@ namespace LanneRix.Controllers
 
             List<VisitesPacient> query = new List<VisitesPacient>();
             query = new LanneRixManager().GetAllVisitesbyIdPacientIquery(id);
+            var propis = query.Select(v => v.Id_visita).ToList();
 
             var efmodel = new LanneRixManager().Getco();
 
@@ -336,7 +341,7 @@ namespace LanneRix.Controllers
                 if (efmodel != null)
                 {
                     var query1 = efmodel.VisitesPacientsEFs.OrderBy(OrdreSegur(typeof(VisitesPacientsEF), si.sidx, si.sord, "Id_visita")).Where(whereClause.Clause, whereClause.FormatObjects);
-                    var result2 = query1.ToList();
+                    var result2 = query1.ToList().Where(aef => propis.Contains(aef.Id_visita));
                     query = result2.Select(aef => aef.Hora == null ? null : new VisitesPacient { Id_visita = long.Parse(aef.Id_visita.ToString(CultureInfo.InvariantCulture)), Id_especialista = long.Parse(aef.Id_especialista.ToString()), Hora = aef.Hora.Value, Observacions = aef.Observacions, NomEspecialista = aef.NomEspecialista, NomEspecialitat = aef.NomEspecialitat }).ToList();
                 }
             }
@@ -344,7 +349,7 @@ namespace LanneRix.Controllers
             {
                 if (efmodel != null)
                 {
-                    var result2 = efmodel.VisitesPacientsEFs.OrderBy(OrdreSegur(typeof(VisitesPacientsEF), si.sidx, si.sord, "Id_visita")).ToList();
+                    var result2 = efmodel.VisitesPacientsEFs.OrderBy(OrdreSegur(typeof(VisitesPacientsEF), si.sidx, si.sord, "Id_visita")).ToList().Where(aef => propis.Contains(aef.Id_visita));
                     query = result2.Select(aef => aef.Hora == null ? null : new VisitesPacient { Id_visita = long.Parse(aef.Id_visita.ToString(CultureInfo.InvariantCulture)), Id_especialista = long.Parse(aef.Id_especialista.ToString()), Hora = aef.Hora.Value, Observacions = aef.Observacions, NomEspecialista = aef.NomEspecialista, NomEspecialitat = aef.NomEspecialitat }).ToList();
                 }
             }
@@ -391,7 +396,7 @@ namespace LanneRix.Controllers
                 //se busca la visita
                 var visita = new LanneRixManager().GetVisita(id_visita);
 
-                if (visita != null)
+                if (visita != null && visita.Id_pacient == long.Parse(LoadIdUser()))
                 {
                     //busca operaciones con la visita
                     Especialista esp = null;
@@ -464,15 +469,17 @@ namespace LanneRix.Controllers
         public ActionResult Get(Int32 id_document)
         {
             Documents_PDF pdf = new LanneRixManager().GetDocumentPDF(id_document);
+            if (pdf == null || !new LanneRixManager().GetAllAnalisibyIdPacient(long.Parse(LoadIdUser())).Any(a => a.Id_document == id_document))
+                return HttpNotFound();
             MemoryStream ms = new MemoryStream(pdf.Fitxer_adjunt, 0, 0, true, true);
-            Response.ContentType = "pdf";
+            Response.ContentType = "application/pdf";
             Response.AddHeader("content-disposition", "attachment;filename=" + pdf.Id_document.ToString(CultureInfo.InvariantCulture) + ".pdf");
             Response.Buffer = true;
             Response.Clear();
             Response.OutputStream.Write(ms.GetBuffer(), 0, ms.GetBuffer().Length);
             Response.OutputStream.Flush();
             Response.End();
-            return new FileStreamResult(Response.OutputStream, "pdf");
+            return new FileStreamResult(Response.OutputStream, "application/pdf");
         }
 
         private static String OrdreSegur(Type tipus, String sidx, String sord, String perDefecte)

@@ -24,6 +24,7 @@ namespace LanneRix.Controllers
             if (!User.Identity.IsAuthenticated)
             {
                 ModelState.AddModelError("*", "operació no permesa");
+                return View("~/Views/Login/Index.cshtml");
             }
 
             ViewData["User"] = GetUser();
@@ -138,7 +139,8 @@ namespace LanneRix.Controllers
             {
                 CargarEspecialitats(null);
                 CargarGrupUsuaris();
-                return View();
+                ModelState.AddModelError("", "Dades d'usuari incorrectes!");
+                return View(usuari);
             }
         }
         
@@ -163,7 +165,7 @@ namespace LanneRix.Controllers
                         user.Id_user.ToString(CultureInfo.InvariantCulture),
                         user.Nif,
                         user.Nom,
-                        user.Contrasenya,user.Cognom1,
+                        "",user.Cognom1,
                         user.Cognom2,user.Nacionalitat,
                         user.Email,user.Telefon1,
                         user.Telefon2,user.Data_naixement.ToString(),
@@ -195,7 +197,7 @@ namespace LanneRix.Controllers
                         db.AllUsuariEFs.OrderBy(GetOrdre(si)).Where(w.Clause, w.FormatObjects);
 
                     var l = queryResults.ToList();
-                    var j = l.Select(aef => aef.Data_naixement.HasValue ? new Usuari()
+                    var j = l.Select(aef => new Usuari()
                     {
                         Id_user = aef.Id_user,
                         Nif = aef.Nif,
@@ -207,12 +209,11 @@ namespace LanneRix.Controllers
                         Email = aef.Email,
                         Telefon1 = aef.Telefon1,
                         Telefon2 = aef.Telefon2,
-                        Data_naixement = aef.Data_naixement.Value,
+                        Data_naixement = aef.Data_naixement,
                         Pais = aef.Pais,
                         Ciutat = aef.Ciutat,
                         Carrer = aef.Carrer
-                    }
-                    : null).ToList();
+                    }).ToList();
                     users = j;
                 }
             }
@@ -223,7 +224,7 @@ namespace LanneRix.Controllers
                     var queryResults =
                         db.AllUsuariEFs.OrderBy(GetOrdre(si));
                     var l = queryResults.ToList();
-                    var j = l.Select(aef => aef.Data_naixement.HasValue ? new Usuari()
+                    var j = l.Select(aef => new Usuari()
                     {
                         Id_user = aef.Id_user,
                         Nif = aef.Nif,
@@ -235,12 +236,11 @@ namespace LanneRix.Controllers
                         Email = aef.Email,
                         Telefon1 = aef.Telefon1,
                         Telefon2 = aef.Telefon2,
-                        Data_naixement = aef.Data_naixement.Value,
+                        Data_naixement = aef.Data_naixement,
                         Pais = aef.Pais,
                         Ciutat = aef.Ciutat,
                         Carrer = aef.Carrer
-                    }
-                    : null).ToList();
+                    }).ToList();
                     users = j;
                 }
             }
@@ -261,7 +261,7 @@ namespace LanneRix.Controllers
                         user.Id_user.ToString(CultureInfo.InvariantCulture),
                         user.Nif,
                         user.Nom,
-                        user.Contrasenya,
+                        "",
                         user.Cognom1,
                         user.Cognom2,
                         user.Nacionalitat,
@@ -392,7 +392,7 @@ namespace LanneRix.Controllers
                     // Mirem si s'ha cambiat
                     if (resultado) return RedirectToAction("Index", "Admin");
                 }
-                return RedirectToAction("Index", "Admin", usuari);
+                return RedirectToAction("Index", "Admin");
             }
             catch (Exception)
             {

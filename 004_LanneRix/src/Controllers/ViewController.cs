@@ -32,10 +32,11 @@ namespace LanneRix.Controllers
                 if (elem.Imatge != null)
                 {
                     uri = SalvarFile(elem);
-                    sb.Append("<img style='width:120px; height:90px' src='" + uri + "'  alt='" + elem.Id_contingut.ToString(System.Globalization.CultureInfo.InvariantCulture) + "' />");
+                    if (uri != null)
+                        sb.Append("<img style='width:120px; height:90px' src='" + HttpUtility.HtmlAttributeEncode(uri) + "'  alt='" + elem.Id_contingut.ToString(System.Globalization.CultureInfo.InvariantCulture) + "' />");
                 }
                 if (elem.Text_info != null)
-                    sb.Append("<p><h3>" + elem.Text_info + "</h3></p>");
+                    sb.Append("<p><h3>" + HttpUtility.HtmlEncode(elem.Text_info) + "</h3></p>");
 
                 sb.Append("</div>");
             }
@@ -66,9 +67,13 @@ namespace LanneRix.Controllers
                     fs.Write(contingut.Imatge, 0, contingut.Imatge.Length);
                     fs.Close();
                 }
-                uriNom = "http://localhost/LanneRix/Fotos/" + nomFitxer;
+                uriNom = Url.Content("~/Fotos/" + nomFitxer);
             }
-            catch (Exception) { uriNom = null; }
+            catch (Exception e)
+            {
+                new LanneRixManager().Log("Error en SalvarFile " + e.Message);
+                uriNom = null;
+            }
             return uriNom;
         }
     }

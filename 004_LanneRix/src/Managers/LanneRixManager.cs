@@ -101,7 +101,6 @@ namespace LanneRix.Managers
 
 
                     {
-                        Usuari = e.Usuari,
                         Id_administrador = c.Id_administrador
                     };
 
@@ -549,12 +548,11 @@ namespace LanneRix.Managers
                         foreach (var b in co.AllPacientsEFs.ToList())
                         { // with ToList, the collection is a copy.
                             co.AllPacientsEFs.DeleteObject(b);
-                            co.SaveChanges();
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-
+                        Log(String.Format("Error en GetAllPacientsIquery ex: {0}", ex.InnerException));
                     }
                     #endregion
 
@@ -574,13 +572,13 @@ namespace LanneRix.Managers
                                 Id_especialista = entity.Id_especialista,
                                 Id_visita = entity.Id_visita
                             };
-                            this.co.AllPacientsEFs.AddObject(addContingut);
-                            this.co.SaveChanges();
+                            co.AllPacientsEFs.AddObject(addContingut);
                         }
+                        co.SaveChanges();
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        Log(String.Format("Error en GetAllPacientsIquery ex: {0}", ex.InnerException));
                     }
                     #endregion
                     return entityList;
@@ -892,12 +890,11 @@ namespace LanneRix.Managers
                         foreach (var b in co.AllUsuariEFs.ToList())
                         { // with ToList, the collection is a copy.
                             co.AllUsuariEFs.DeleteObject(b);
-                            co.SaveChanges();
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-
+                        Log(String.Format("Error en GetAllUsersInquery ex: {0}", ex.InnerException));
                     }
                     #endregion
 
@@ -924,13 +921,13 @@ namespace LanneRix.Managers
                                 Carrer = entity.Carrer
 
                             };
-                            this.co.AllUsuariEFs.AddObject(addContingut);
-                            this.co.SaveChanges();
+                            co.AllUsuariEFs.AddObject(addContingut);
                         }
+                        co.SaveChanges();
                     }
                     catch (Exception ex)
                     {
-
+                        Log(String.Format("Error en GetAllUsersInquery ex: {0}", ex.InnerException));
                     }
                     #endregion
                     return entityList;
@@ -1030,10 +1027,10 @@ namespace LanneRix.Managers
                     ed.Ciutat = e.Ciutat;
                     ed.Cognom1 = e.Cognom1;
                     ed.Cognom2 = e.Cognom2;
-                    ed.Contrasenya = e.Contrasenya;
+                    ed.Contrasenya = string.IsNullOrEmpty(e.Contrasenya) ? ed.Contrasenya : e.Contrasenya;
                     ed.Data_naixement = e.Data_naixement;
                     ed.Email = e.Email;
-                    ed.Fotografia = e.Fotografia;
+                    ed.Fotografia = e.Fotografia ?? ed.Fotografia;
                     ed.Nacionalitat = e.Nacionalitat;
                     ed.Nif = e.Nif;
                     ed.Nom = e.Nom;
@@ -1517,12 +1514,11 @@ namespace LanneRix.Managers
                         foreach (var b in co.AllContingutEFs.ToList())
                         { // with ToList, the collection is a copy.
                             co.AllContingutEFs.DeleteObject(b);
-                            co.SaveChanges();
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-
+                        Log(String.Format("Error en GetAllContingutsInquery ex: {0}", ex.InnerException));
                     }
                     #endregion
 
@@ -1536,13 +1532,13 @@ namespace LanneRix.Managers
                                 Id_contingut = entity.Id_contingut,
                                 Text_info = entity.Text_info
                             };
-                            this.co.AllContingutEFs.AddObject(addContingut);
-                            this.co.SaveChanges();
+                            co.AllContingutEFs.AddObject(addContingut);
                         }
+                        co.SaveChanges();
                     }
                     catch (Exception ex)
                     {
-
+                        Log(String.Format("Error en GetAllContingutsInquery ex: {0}", ex.InnerException));
                     }
                     #endregion
                     return entityList;
@@ -1649,18 +1645,9 @@ namespace LanneRix.Managers
                 using (var co = new LanneRixData())
                 {
                     var c = co.Especialitats.First(i => i.Id_especialitat == e.Id_especialitat);
-                    var entityToSave = new Especialitat
 
-
-                    {
-                        Nom = e.Nom,
-                        Text_informatiu = e.Text_informatiu,
-                        Id_especialitat = c.Id_especialitat,
-
-                    };
-
-                    co.Especialitats.DeleteObject(c);
-                    co.Especialitats.AddObject(entityToSave);
+                    c.Nom = e.Nom;
+                    c.Text_informatiu = e.Text_informatiu;
 
                     co.SaveChanges();
                 }
@@ -1724,12 +1711,11 @@ namespace LanneRix.Managers
                         foreach (var b in co.AllEspecialitatEFs.ToList())
                         { // with ToList, the collection is a copy.
                             co.AllEspecialitatEFs.DeleteObject(b);
-                            co.SaveChanges();
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-
+                        Log(String.Format("Error en GetAllEspecialitatInquery ex: {0}", ex.InnerException));
                     }
                     #endregion
 
@@ -1744,13 +1730,13 @@ namespace LanneRix.Managers
                                 Text_informatiu = entity.Text_informatiu,
                                 Nom = entity.Nom
                             };
-                            this.co.AllEspecialitatEFs.AddObject(addEspecialitat);
-                            this.co.SaveChanges();
+                            co.AllEspecialitatEFs.AddObject(addEspecialitat);
                         }
+                        co.SaveChanges();
                     }
                     catch (Exception ex)
                     {
-
+                        Log(String.Format("Error en GetAllEspecialitatInquery ex: {0}", ex.InnerException));
                     }
                     #endregion
                     return entityList;
@@ -1836,10 +1822,10 @@ namespace LanneRix.Managers
 
                     var horari = co.HorariVisites.First(i => i.Id_horari == ed.Id_horari_visita);
 
-                    co.HorariVisites.DeleteObject(horari);
+                    co.Visites.DeleteObject(ed);
                     co.SaveChanges();
 
-                    co.Visites.DeleteObject(ed);
+                    co.HorariVisites.DeleteObject(horari);
                     co.SaveChanges();
                 }
 
@@ -1867,19 +1853,11 @@ namespace LanneRix.Managers
                 using (var co = new LanneRixData())
                 {
                     var c = co.Visites.First(i => i.Id_visita == e.Id_visita);
-                    var entityToSave = new Visite
 
-
-                    {
-                        Id_pacient = c.Id_pacient,
-                        Id_especialista = e.Id_especialista,
-                        Id_horari_visita = e.Id_horari_visita,//es pot modificar
-                        Pendent = e.Pendent,
-                        Observacions = e.Observacions
-                    };
-
-                    co.Visites.DeleteObject(c);
-                    co.Visites.AddObject(entityToSave);
+                    c.Id_especialista = e.Id_especialista;
+                    c.Id_horari_visita = e.Id_horari_visita;//es pot modificar
+                    c.Pendent = e.Pendent;
+                    c.Observacions = e.Observacions;
 
                     co.SaveChanges();
                 }
@@ -2038,17 +2016,8 @@ namespace LanneRix.Managers
                 using (var co = new LanneRixData())
                 {
                     var c = co.Documents_PDF.First(i => i.Id_document == e.Id_document);
-                    var entityToSave = new Documents_PDF
 
-
-                    {
-                        Id_document = e.Id_document,
-                        Fitxer_adjunt = e.Fitxer_adjunt,
-
-                    };
-
-                    co.Documents_PDF.DeleteObject(c);
-                    co.Documents_PDF.AddObject(entityToSave);
+                    c.Fitxer_adjunt = e.Fitxer_adjunt;
 
                     co.SaveChanges();
                 }
@@ -2249,18 +2218,9 @@ namespace LanneRix.Managers
                 using (var co = new LanneRixData())
                 {
                     var c = co.HorariVisites.First(i => i.Id_horari == e.Id_horari);
-                    var entityToSave = new HorariVisite
 
-
-                    {
-                        Id_horari = e.Id_horari,
-                        id_especialista = e.id_especialista,
-                        horari = e.horari,
-
-                    };
-
-                    co.HorariVisites.DeleteObject(c);
-                    co.HorariVisites.AddObject(entityToSave);
+                    c.id_especialista = e.id_especialista;
+                    c.horari = e.horari;
 
                     co.SaveChanges();
                 }
@@ -2627,7 +2587,7 @@ namespace LanneRix.Managers
         }
         #endregion
         #region DeleteMedicamentsPacients
-        public bool DeleteMedicamentsPacients(long id)
+        public bool DeleteMedicamentsPacients(long id, long idPacient)
         {
             #region DeleteMedicamentsPacients
             try
@@ -2635,7 +2595,7 @@ namespace LanneRix.Managers
                 Log("init DeleteMedicamentsPacients()...");
                 using (var co = new LanneRixData())
                 {
-                    var ed = co.Medicaments_Pacients.First(i => i.Id_Medicament == id);
+                    var ed = co.Medicaments_Pacients.First(i => i.Id_Medicament == id && i.Id_Pacient == idPacient);
                     co.Medicaments_Pacients.DeleteObject(ed);
                     co.SaveChanges();
                 }
@@ -2657,34 +2617,38 @@ namespace LanneRix.Managers
         #endregion
         #region Log
         readonly string _path = System.IO.Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
+        static readonly object LogLock = new object();
         public void Log(string texto)
         {
             if (texto == "") return;
-            var uri = new Uri(this._path);
-            var rutaArxiu = Path.Combine(uri.LocalPath, "Logs", "LanneRixManager.txt");
-            Directory.CreateDirectory(Path.GetDirectoryName(rutaArxiu));
-            if (rutaArxiu == "") return;
-            DateTime dtime = DateTime.UtcNow;
-            if (!File.Exists(rutaArxiu))
+            lock (LogLock)
             {
-                var sw = File.CreateText(rutaArxiu);
-                using (sw)
+                var uri = new Uri(this._path);
+                var rutaArxiu = Path.Combine(uri.LocalPath, "Logs", "LanneRixManager.txt");
+                Directory.CreateDirectory(Path.GetDirectoryName(rutaArxiu));
+                if (rutaArxiu == "") return;
+                DateTime dtime = DateTime.UtcNow;
+                if (!File.Exists(rutaArxiu))
                 {
-                    sw.WriteLine(dtime.ToShortDateString().ToString(System.Globalization.CultureInfo.InvariantCulture) + " " + texto);
-                    sw.Close();
+                    var sw = File.CreateText(rutaArxiu);
+                    using (sw)
+                    {
+                        sw.WriteLine(dtime.ToShortDateString().ToString(System.Globalization.CultureInfo.InvariantCulture) + " " + texto);
+                        sw.Close();
+                    }
                 }
-            }
-            else
-            {
-                var sw = File.AppendText(rutaArxiu);
-                using (sw)
+                else
                 {
-                    sw.WriteLine(dtime + " " + texto);
-                    sw.Close();
+                    var sw = File.AppendText(rutaArxiu);
+                    using (sw)
+                    {
+                        sw.WriteLine(dtime + " " + texto);
+                        sw.Close();
+                    }
+
+
+
                 }
-
-
-
             }
         }
 
