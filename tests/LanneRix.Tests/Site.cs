@@ -29,6 +29,8 @@ namespace LanneRix.Tests
             if (Directory.Exists(work))
                 Directory.Delete(work, true);
             Copy(Path.Combine(Repo, "004_LanneRix", "src"), Root);
+            // The copy starts with no mails of its own: a mail log left by a local run is not this site's.
+            File.Delete(Path.Combine(Root, "App_Data", "mail.log"));
             int port = FreePort(), fcgi = FreePort(), smtp = FreePort();
             string db = "lannerix_test_" + Process.GetCurrentProcess().Id;
             string config = Path.Combine(Root, "Web.config");
