@@ -83,27 +83,27 @@ namespace LanneRix.Tests
             Assert.Equal(visit.Id.ToString(), Browser.Field(page, "Id_visita1"));
             Assert.Equal(visit.Patient.ToString(), Browser.Field(page, "Id_pacient1"));
             Assert.Equal(visit.PatientNif, Browser.Field(page, "Nif"));
-            Func<string> refresh = () => specialist.Post("/GestioVisites/ModificarVisita", "button", "Actualitzar",
-                "Id_especialista1", visit.Specialist.ToString(), "Id_pacient1", visit.Patient.ToString(), "Id_visita1", visit.Id.ToString());
+            string patientId = visit.Patient.ToString();
+            Func<string, string> refresh = patient => specialist.Post("/GestioVisites/ModificarVisita", "button", "Actualitzar",
+                "Id_especialista1", visit.Specialist.ToString(), "Id_pacient1", patient, "Id_visita1", visit.Id.ToString());
 
             Assert.Equal("S'ha realitzat correctament la solicitut", Flows.RequestAnalysis(specialist, visit.Patient, visit.Id, "Orina"));
-            Match analysis = Regex.Match(refresh(), "<td>Orina</td>[\\s\\S]*?id_analisi: (\\d+)");
+            Match analysis = Regex.Match(refresh(patientId), "<td>Orina</td>[\\s\\S]*?id_analisi: (\\d+)");
             Assert.True(analysis.Success);
             Assert.Equal("S'ha eliminat correctament l'anàlisi", specialist.Post("/GestioVisites/BorrarAnalisi", "id_analisi", analysis.Groups[1].Value));
-            Assert.DoesNotContain("<td>Orina</td>", refresh());
+            Assert.DoesNotContain("<td>Orina</td>", refresh(patientId));
 
             // Another patient takes the same medicine first: removing it from this patient leaves theirs.
             string medicine = Regex.Match(page, "<option value=\"(\\d+)\">Paracetamol</option>").Groups[1].Value;
             string other = Flows.Register(site, "Pacient", Flows.NewNif()).ToString();
-            foreach (string patient in new[] { other, visit.Patient.ToString() })
+            foreach (string patient in new[] { other, patientId })
                 Assert.Equal("S'ha associat el medicament.", specialist.Post("/GestioVisites/AdjuntarMedicament", "id_pacient", patient, "id_medicament", medicine));
-            Func<string, string> prescribed = patient => Regex.Match(specialist.Post("/GestioVisites/ModificarVisita", "button", "Actualitzar",
-                "Id_especialista1", visit.Specialist.ToString(), "Id_pacient1", patient, "Id_visita1", visit.Id.ToString()),
+            Func<string, string> prescribed = patient => Regex.Match(refresh(patient),
                 "name=\"MedicamentsReceptats\">(.*?)</select>", RegexOptions.Singleline).Groups[1].Value;
-            Assert.Contains("<option value=\"" + medicine + "\">Paracetamol</option>", prescribed(visit.Patient.ToString()));
+            Assert.Contains("<option value=\"" + medicine + "\">Paracetamol</option>", prescribed(patientId));
             Assert.Equal("S'ha eliminat correctament el medicament associat.", specialist.Post("/GestioVisites/BorrarMedicamentAssociat",
-                "id_pacient", visit.Patient.ToString(), "id_medicament", medicine));
-            Assert.DoesNotContain("Paracetamol", prescribed(visit.Patient.ToString()));
+                "id_pacient", patientId, "id_medicament", medicine));
+            Assert.DoesNotContain("Paracetamol", prescribed(patientId));
             Assert.Contains("Paracetamol", prescribed(other));
 
             Flows.SaveVisit(specialist, page, "Observacions", "Repos", "Allergies", "Penicil·lina", "Seguiment", "Cada mes", "AltresObservacions", "Cap");
